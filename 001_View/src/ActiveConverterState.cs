@@ -1,0 +1,6 @@
+public enum ActiveConverterState : int
+{
+    NS,
+    AD,
+    BS
+}

@@ -1,0 +1,26 @@
+using System;
+using Xamarin.Forms;
+using System.Globalization;
+
+
+
+
+
+namespace NepalSambat.Converter
+{
+    public class DailyEventNSDateStringConverter : IMultiValueConverter
+    {
+        public object Convert(object[] value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value[0] + ", " + value[1];
+        }
+
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+
+
+}

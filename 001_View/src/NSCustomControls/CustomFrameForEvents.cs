@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace NepalSambat.Controls
+{
+    public class CustomFrameForEvents : Frame
+    {
+        public CustomFrameForEvents()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace NepalSambat.Controls
+{
+    public class CustomPicker : Picker
+    {
+        public CustomPicker()
+        {
+            
+        }
+        
+    }
+}

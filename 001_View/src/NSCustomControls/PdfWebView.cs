@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace NepalSambat.Controls
+{
+    public class PdfWebView: WebView
+    {
+        public PdfWebView()
+        {
+        }
+    }
+}

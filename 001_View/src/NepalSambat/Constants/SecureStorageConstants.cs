@@ -1,0 +1,7 @@
+namespace NepalSambat.Constants
+{
+    public class SecureStorageConstants
+    {
+        public const string AccessToken = nameof(AccessToken);
+    } 
+}

@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace NepalSambat.Controls
+{
+    public class CustomFrameReversed : Frame
+    {
+        public CustomFrameReversed()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using NepalSambat.ViewModels;
+
+
+namespace NepalSambat.View.ContentViews
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class DailyEventsBottom : ContentView
+	{
+		public DailyEventsBottom ()
+		{
+			InitializeComponent ();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace NepalSambat.View.ContentViews
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class DateConverterResultsDayInfo : ContentView
+    {
+        public DateConverterResultsDayInfo()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using NepalSambat.Resources.FontIcons;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace NepalSambat.View.ContentViews
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class DateConverterNSToADBS : ContentView
+    {
+        public DateConverterNSToADBS()
+        {
+            InitializeComponent();
+        }
+    }
+}

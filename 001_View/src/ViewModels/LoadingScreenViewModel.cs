@@ -1,0 +1,116 @@
+using NepalSambat.Exceptions;
+using NepalSambat.Utilities;
+using NepalSambat.ViewModels.Base;
+using NSLibrary.Service;
+using Sentry;
+using System;
+using System.Windows.Input;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace NepalSambat.ViewModels {
+    public class LoadingScreenViewModel : ViewModelWithService {
+
+        private string loadingMessage;
+        public string LoadingMessage {
+            get {
+                return loadingMessage;
+            }
+            set {
+                loadingMessage = value;
+                OnPropertyChanged(nameof(LoadingMessage));
+            }
+        }
+
+        private string tryAgainMessage;
+        public string TryAgainMessage {
+            get {
+                return tryAgainMessage;
+            }
+            set {
+                tryAgainMessage = value;
+                OnPropertyChanged(nameof(TryAgainMessage));
+            }
+        }
+
+        private int languagePreference;
+
+        public int LanguagePreference {
+            get {
+                return languagePreference;
+            }
+            set {
+                languagePreference = value;
+                OnPropertyChanged(nameof(LanguagePreference));
+            }
+        }
+
+        public LoadingScreenViewModel() {
+            FetchData();
+            LanguagePreference = compositeService.Language;
+        }
+
+        public override ICommand OnTryAgainCommand {
+            get {
+                return new Command(() => {
+                    FetchData();
+                });
+            }
+        }
+
+        private async void FetchData() {
+            try {
+                IsBusy = true;
+                IsOnErrorState = false;
+                string temp = "";
+                string temp2 = "";
+                switch (languagePreference) {
+                    case 0:
+                        temp = Resx.English.LoadingLanguageDataMessage;
+                        temp2 = Resx.English.LoadingCalendarDataMessage;
+                        break;
+                    case 1:
+                        temp = Resx.NepalBhasa.LoadingLanguageDataMessage;
+                        temp2 = Resx.NepalBhasa.LoadingCalendarDataMessage;
+                        break;
+                    case 2:
+                        temp = Resx.Nepali.LoadingLanguageDataMessage;
+                        temp2 = Resx.Nepali.LoadingCalendarDataMessage;
+                        break;
+                }
+
+                LoadingMessage = temp;
+                await compositeService.FetchCaptionData();
+                LoadingMessage = temp2;
+                await compositeService.FetchTodayData();
+                try {
+                    await compositeService.StartSync();
+                } catch { }
+                Application.Current.MainPage = new MainPage();
+            } catch (NoInternetConnectionException e) {
+                IsOnErrorState = true;
+                LoadingMessage = e.Message;
+                TryAgainMessage = Resx.English.TryAgainMessage;
+            } catch (Exception e) {
+                IsOnErrorState = true;
+                switch (languagePreference) {
+                    case 0:
+                        LoadingMessage = Resx.English.ErrorMessage;
+                        TryAgainMessage = Resx.English.TryAgainMessage;
+                        break;
+                    case 1:
+                        LoadingMessage = Resx.NepalBhasa.ErrorMessage;
+                        TryAgainMessage = Resx.NepalBhasa.TryAgainMessage;
+                        break;
+                    case 2:
+                        LoadingMessage = Resx.Nepali.ErrorMessage;
+                        TryAgainMessage = Resx.Nepali.TryAgainMessage;
+                        break;
+                }
+                SentrySdk.CaptureException(e);
+            } finally {
+                IsBusy = false;
+            }
+        }
+    }
+}
