@@ -7,7 +7,6 @@ using NepalSambat.Utilities;
 using System.IO;
 using System.Globalization;
 using Xamarin.Essentials;
-using NSLibrary.Models.TodayModel;
 using System.Reflection;
 
 namespace NepalSambat.DB

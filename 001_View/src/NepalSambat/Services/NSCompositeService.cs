@@ -1,8 +1,6 @@
 using Akavache;
 using Newtonsoft.Json;
 using NepalSambat.Exceptions;
-using NepalSambat.Helper;
-using NepalSambat.Models;
 using NepalSambat.Models.Api;
 using NSLibrary.Interface;
 using Rg.Plugins.Popup.Contracts;
