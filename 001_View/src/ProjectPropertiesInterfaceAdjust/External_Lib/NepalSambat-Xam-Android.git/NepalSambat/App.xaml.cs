@@ -1,6 +1,3 @@
-using NepalSambat.Model;
-using NepalSambat.Service;
-using NepalSambat.Startup;
 using NepalSambat.Utilities;
 using NepalSambat.View;
 using Xamarin.Essentials;
