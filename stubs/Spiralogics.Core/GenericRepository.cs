@@ -17,16 +17,16 @@ namespace Spiralogics.Core.Repository
 {
     public class GenericRepository : Spiralogics.Core.Contracts.IGenericRepository
     {
-        const string ApiHost = "https://nsapi.example/";
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
 
         // a request that reaches no server gives default(T); a server's error status throws
         public async Task<T> GetAsync<T>(string uri, string authToken)
         {
             string baseUrl = Environment.GetEnvironmentVariable("NSAPI_BASE_URL");
-            if (!string.IsNullOrEmpty(baseUrl) && uri.StartsWith(ApiHost))
-                uri = baseUrl.TrimEnd('/') + "/" + uri.Substring(ApiHost.Length);
-            var request = new HttpRequestMessage(HttpMethod.Get, uri);
+            var target = new Uri(uri);
+            if (!string.IsNullOrEmpty(baseUrl) && target.Host == "nsapi.example")
+                target = new Uri(new Uri(baseUrl), target.PathAndQuery.TrimStart('/'));
+            var request = new HttpRequestMessage(HttpMethod.Get, target);
             if (!string.IsNullOrEmpty(authToken))
                 request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", authToken);
             HttpResponseMessage response;
