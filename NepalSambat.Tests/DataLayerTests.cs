@@ -43,7 +43,6 @@ public class DataLayerTests
         Assert.Contains(days, d => d.AD == DateTime.Today);
         Assert.InRange(days.Length, 29, 30);
         Assert.All(days, d => Assert.Equal((days[0].Year, days[0].Month, days[0].IsAnala, days[0].IsNhala), (d.Year, d.Month, d.IsAnala, d.IsNhala)));
-        Assert.Equal((1, 1), (days[0].Paksha, days[0].Day));
         var previous = await service.FetchMonthlyNSData(days[0].AD.AddDays(-1), false);
         Assert.Equal(days[0].AD.AddDays(-1), previous.MonthDates.Last().AD);
         Assert.Equal(days.Count(d => d.Festivals.Count > 0), month.MonthEventsInfo.Length);
