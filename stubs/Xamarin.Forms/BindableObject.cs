@@ -167,6 +167,7 @@ namespace Xamarin.Forms
         public object Source { get; set; }
     }
 
+    [ContentProperty(nameof(Bindings))]
     public sealed class MultiBinding : BindingBase
     {
         public IList<BindingBase> Bindings { get; } = new List<BindingBase>();
@@ -235,7 +236,9 @@ namespace Xamarin.Forms
                     break;
                 case MultiBinding multi:
                     parts = multi.Bindings.Select(b => new BindingExpression(b, target, null, _ => Apply())).ToList();
-                    var vals = parts.Select(p => p.Evaluate(out _)).ToArray();
+                    bool all = true;
+                    var vals = parts.Select(p => { var v = p.Evaluate(out bool f); all &= f; return v; }).ToArray();
+                    if (!all) return;
                     value = multi.Converter != null ? multi.Converter.Convert(vals, property?.ReturnType ?? typeof(object), multi.ConverterParameter, CultureInfo.CurrentUICulture)
                           : multi.StringFormat != null ? string.Format(multi.StringFormat, vals) : null;
                     break;

@@ -181,6 +181,16 @@ namespace Xamarin.Forms
         public static int GetColumn(BindableObject b) => (int)b.GetValue(ColumnProperty);
     }
 
+    public static class GridChildrenExtensions
+    {
+        public static void Add(this IList<View> children, View view, int left, int top)
+        {
+            Grid.SetColumn(view, left);
+            Grid.SetRow(view, top);
+            children.Add(view);
+        }
+    }
+
     public class Label : View
     {
         public static readonly BindableProperty TextProperty = P<Label>(nameof(Text), typeof(string));

@@ -130,6 +130,7 @@ namespace Xamarin.Forms
         public object Value { get; set; }
     }
 
+    [ContentProperty(nameof(Setters))]
     public sealed class Style
     {
         public Style() { }
@@ -158,6 +159,7 @@ namespace Xamarin.Forms
         }
     }
 
+    [ContentProperty(nameof(Setters))]
     public abstract class TriggerBase
     {
         public Type TargetType { get; set; }
