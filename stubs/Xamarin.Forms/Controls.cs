@@ -610,7 +610,14 @@ namespace Xamarin.Forms
 
     public static class BindableLayout
     {
-        public static readonly BindableProperty ItemsSourceProperty = BindableProperty.CreateAttached("ItemsSource", typeof(IEnumerable), typeof(BindableLayout), null, propertyChanged: (b, o, n) => Fill(b));
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<BindableObject, NotifyCollectionChangedEventHandler> handlers = new System.Runtime.CompilerServices.ConditionalWeakTable<BindableObject, NotifyCollectionChangedEventHandler>();
+        public static readonly BindableProperty ItemsSourceProperty = BindableProperty.CreateAttached("ItemsSource", typeof(IEnumerable), typeof(BindableLayout), null, propertyChanged: (b, o, n) =>
+        {
+            var h = handlers.GetValue(b, k => (s, e) => Fill(k));
+            if (o is INotifyCollectionChanged oc) oc.CollectionChanged -= h;
+            if (n is INotifyCollectionChanged nc) nc.CollectionChanged += h;
+            Fill(b);
+        });
         public static readonly BindableProperty ItemTemplateProperty = BindableProperty.CreateAttached("ItemTemplate", typeof(DataTemplate), typeof(BindableLayout), null, propertyChanged: (b, o, n) => Fill(b));
         public static void SetItemsSource(BindableObject b, IEnumerable v) => b.SetValue(ItemsSourceProperty, v);
         public static void SetItemTemplate(BindableObject b, DataTemplate v) => b.SetValue(ItemTemplateProperty, v);

@@ -86,7 +86,14 @@ namespace Xamarin.Forms
                 _ => null
             };
             if (!string.IsNullOrWhiteSpace(text)) yield return text;
-            var children = root is MultiPage<Page> tabs ? new Element[] { tabs.CurrentPage } : root is NavigationPage nav ? new Element[] { nav.CurrentPage } : root is Label ? new Element[0] : root.LogicalChildren;
+            var children = root switch
+            {
+                MultiPage<Page> tabs => new Element[] { tabs.CurrentPage },
+                NavigationPage nav => new Element[] { nav.CurrentPage },
+                CarouselView car => car.LogicalChildren.Skip(car.Position).Take(1).ToArray(),
+                Label _ => new Element[0],
+                _ => root.LogicalChildren
+            };
             foreach (var c in children.Where(c => c != null)) foreach (var t in VisibleText(c)) yield return t;
         }
 
