@@ -42,7 +42,6 @@ namespace Xamarin.Forms
         public static readonly BindableProperty TranslationXProperty = P<VisualElement>(nameof(TranslationX), typeof(double));
         public static readonly BindableProperty TranslationYProperty = P<VisualElement>(nameof(TranslationY), typeof(double));
         public static readonly BindableProperty RotationProperty = P<VisualElement>(nameof(Rotation), typeof(double));
-        public static readonly BindableProperty ScaleProperty = P<VisualElement>(nameof(Scale), typeof(double), 1.0);
         public static readonly BindableProperty InputTransparentProperty = P<VisualElement>(nameof(InputTransparent), typeof(bool));
         public static readonly BindableProperty StyleProperty = P<VisualElement>(nameof(Style), typeof(Style), changed: (b, o, n) => { (o as Style)?.Unapply(b); (n as Style)?.Apply(b); });
         public bool IsVisible { get => (bool)GetValue(IsVisibleProperty); set => SetValue(IsVisibleProperty, value); }
@@ -55,7 +54,6 @@ namespace Xamarin.Forms
         public double TranslationX { get => (double)GetValue(TranslationXProperty); set => SetValue(TranslationXProperty, value); }
         public double TranslationY { get => (double)GetValue(TranslationYProperty); set => SetValue(TranslationYProperty, value); }
         public double Rotation { get => (double)GetValue(RotationProperty); set => SetValue(RotationProperty, value); }
-        public double Scale { get => (double)GetValue(ScaleProperty); set => SetValue(ScaleProperty, value); }
         public bool InputTransparent { get => (bool)GetValue(InputTransparentProperty); set => SetValue(InputTransparentProperty, value); }
         public Style Style { get => (Style)GetValue(StyleProperty); set => SetValue(StyleProperty, value); }
         public double Height => HeightRequest;
@@ -77,8 +75,6 @@ namespace Xamarin.Forms
     {
         public static Task<bool> FadeTo(this VisualElement view, double opacity, uint length = 250, Easing easing = null) { view.Opacity = opacity; return Task.FromResult(true); }
         public static Task<bool> TranslateTo(this VisualElement view, double x, double y, uint length = 250, Easing easing = null) { view.TranslationX = x; view.TranslationY = y; return Task.FromResult(true); }
-        public static Task<bool> ScaleTo(this VisualElement view, double scale, uint length = 250, Easing easing = null) { view.Scale = scale; return Task.FromResult(true); }
-        public static Task<bool> RotateTo(this VisualElement view, double rotation, uint length = 250, Easing easing = null) { view.Rotation = rotation; return Task.FromResult(true); }
     }
 
     public class View : VisualElement
@@ -383,7 +379,6 @@ namespace Xamarin.Forms
         public static readonly BindableProperty VerticalTextAlignmentProperty = P<Picker>(nameof(VerticalTextAlignment), typeof(TextAlignment));
         public IList ItemsSource { get => (IList)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
-        public int SelectedIndex { get => ItemsSource?.IndexOf(SelectedItem) ?? -1; set => SelectedItem = ItemsSource[value]; }
         public string Title { get => (string)GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
         public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
@@ -402,7 +397,7 @@ namespace Xamarin.Forms
 
     public class Entry : View
     {
-        public static readonly BindableProperty TextProperty = P<Entry>(nameof(Text), typeof(string), mode: BindingMode.TwoWay, changed: (b, o, n) => ((Entry)b).TextChanged?.Invoke(b, new TextChangedEventArgs((string)o, (string)n)));
+        public static readonly BindableProperty TextProperty = P<Entry>(nameof(Text), typeof(string), mode: BindingMode.TwoWay);
         public static readonly BindableProperty PlaceholderProperty = P<Entry>(nameof(Placeholder), typeof(string));
         public static readonly BindableProperty TextColorProperty = P<Entry>(nameof(TextColor), typeof(Color), Color.Default);
         public static readonly BindableProperty FontSizeProperty = P<Entry>(nameof(FontSize), typeof(double), 14.0);
@@ -412,13 +407,6 @@ namespace Xamarin.Forms
         public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
         public string FontFamily { get => (string)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
-        public event EventHandler<TextChangedEventArgs> TextChanged;
-    }
-    public class TextChangedEventArgs : EventArgs
-    {
-        public TextChangedEventArgs(string oldTextValue, string newTextValue) { OldTextValue = oldTextValue; NewTextValue = newTextValue; }
-        public string OldTextValue { get; }
-        public string NewTextValue { get; }
     }
 
     public class DatePicker : View
@@ -481,15 +469,8 @@ namespace Xamarin.Forms
         public event EventHandler<SwipeStartedEventArgs> SwipeStarted;
         public event EventHandler<SwipeEndedEventArgs> SwipeEnded;
         public bool IsOpen { get; private set; }
-        public void Open(OpenSwipeItem item, bool animated = true)
-        {
-            SwipeStarted?.Invoke(this, new SwipeStartedEventArgs(item == OpenSwipeItem.RightItems ? SwipeDirection.Left : SwipeDirection.Right));
-            IsOpen = true;
-            SwipeEnded?.Invoke(this, new SwipeEndedEventArgs(item == OpenSwipeItem.RightItems ? SwipeDirection.Left : SwipeDirection.Right, true));
-        }
         public void Close(bool animated = true) => IsOpen = false;
     }
-    public enum OpenSwipeItem { LeftItems, TopItems, RightItems, BottomItems }
     public class SwipeStartedEventArgs : EventArgs
     {
         public SwipeStartedEventArgs(SwipeDirection direction) { SwipeDirection = direction; }
@@ -540,9 +521,7 @@ namespace Xamarin.Forms
         public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
         internal List<object> Items => ItemsSource?.Cast<object>().ToList() ?? new List<object>();
-        public event EventHandler<ScrollToRequestEventArgs> ScrollToRequested;
-        public void ScrollTo(int index, int groupIndex = -1, ScrollToPosition position = ScrollToPosition.MakeVisible, bool animate = true)
-            => ScrollToRequested?.Invoke(this, new ScrollToRequestEventArgs(index, position));
+        public void ScrollTo(int index, int groupIndex = -1, ScrollToPosition position = ScrollToPosition.MakeVisible, bool animate = true) { }
         void SourceChanged(IEnumerable oldSource, IEnumerable newSource)
         {
             if (oldSource is INotifyCollectionChanged o) o.CollectionChanged -= CollectionChanged;
@@ -559,14 +538,7 @@ namespace Xamarin.Forms
         }
         protected virtual void OnItemsChanged() { }
     }
-    public class ScrollToRequestEventArgs : EventArgs
-    {
-        public ScrollToRequestEventArgs(int index, ScrollToPosition position) { Index = index; ScrollToPosition = position; }
-        public int Index { get; }
-        public ScrollToPosition ScrollToPosition { get; }
-    }
 
-    public enum SelectionMode { None, Single, Multiple }
     public class CollectionView : ItemsView
     {
         public static readonly BindableProperty SelectedItemProperty = P<CollectionView>(nameof(SelectedItem), typeof(object), mode: BindingMode.TwoWay);
@@ -577,7 +549,6 @@ namespace Xamarin.Forms
         public bool IsGrouped { get => (bool)GetValue(IsGroupedProperty); set => SetValue(IsGroupedProperty, value); }
         public IItemsLayout ItemsLayout { get; set; }
         public ItemSizingStrategy ItemSizingStrategy { get; set; }
-        public SelectionMode SelectionMode { get; set; }
         internal override IEnumerable<(object, DataTemplate)> Rows() => !IsGrouped ? base.Rows()
             : Items.SelectMany(g => ((IEnumerable)g).Cast<object>().Select(i => (i, ItemTemplate)).Prepend((g, GroupHeaderTemplate)));
     }
@@ -590,22 +561,13 @@ namespace Xamarin.Forms
         public int Position { get => (int)GetValue(PositionProperty); set => SetValue(PositionProperty, value); }
         public object CurrentItem { get => GetValue(CurrentItemProperty); set => SetValue(CurrentItemProperty, value); }
         public bool Loop { get; set; } = true;
-        public bool IsSwipeEnabled { get; set; } = true;
-        public Thickness PeekAreaInsets { get; set; }
-        public event EventHandler<PositionChangedEventArgs> PositionChanged;
         void Sync(bool fromPosition)
         {
             var items = Items;
             if (fromPosition && Position >= 0 && Position < items.Count && !Equals(CurrentItem, items[Position])) CurrentItem = items[Position];
             else if (!fromPosition && items.IndexOf(CurrentItem) is int i && i >= 0 && i != Position) Position = i;
-            if (fromPosition) PositionChanged?.Invoke(this, new PositionChangedEventArgs(Position));
         }
         protected override void OnItemsChanged() => Sync(true);
-    }
-    public class PositionChangedEventArgs : EventArgs
-    {
-        public PositionChangedEventArgs(int currentPosition) { CurrentPosition = currentPosition; }
-        public int CurrentPosition { get; }
     }
 
     public static class BindableLayout
@@ -631,17 +593,10 @@ namespace Xamarin.Forms
         }
         internal static Element CreateItemView(object item, DataTemplate template, BindableObject container)
         {
-            if (template is DataTemplateSelector s) template = s.SelectTemplate(item, container);
             var content = template?.CreateContent() ?? new Label { Text = item?.ToString() };
-            var view = content is ViewCell cell ? cell.View : (Element)content;
+            var view = (Element)content;
             view.BindingContext = item;
             return view;
         }
-    }
-
-    [ContentProperty(nameof(View))]
-    public class ViewCell : Element
-    {
-        public View View { get; set; }
     }
 }

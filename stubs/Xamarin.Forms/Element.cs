@@ -222,11 +222,6 @@ namespace Xamarin.Forms
         public object CreateContent() => factory != null ? factory() : Context.Build(Node);
     }
 
-    public abstract class DataTemplateSelector : DataTemplate
-    {
-        protected abstract DataTemplate OnSelectTemplate(object item, BindableObject container);
-        public DataTemplate SelectTemplate(object item, BindableObject container) => OnSelectTemplate(item, container);
-    }
 
     public class AppThemeChangedEventArgs : EventArgs
     {
@@ -329,9 +324,7 @@ namespace Xamarin.Forms
     {
         static readonly Dictionary<Type, Func<object>> registry = new Dictionary<Type, Func<object>>();
         static readonly Dictionary<Type, object> instances = new Dictionary<Type, object>();
-        public static void Register<T>() where T : class, new() => registry[typeof(T)] = () => new T();
         public static void Register<T, TImpl>() where T : class where TImpl : class, T, new() => registry[typeof(T)] = () => new TImpl();
-        public static void RegisterSingleton<T>(T instance) where T : class { instances[typeof(T)] = instance; registry[typeof(T)] = () => instance; }
         public static T Get<T>(DependencyFetchTarget fetchTarget = DependencyFetchTarget.GlobalInstance) where T : class
         {
             lock (registry)

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials (headless): Preferences kept in a JSON file, a phone's DeviceDisplay, Clipboard, MainThread.
+// Stand-in for Xamarin.Essentials (headless): Preferences kept in a JSON file, a phone's DeviceDisplay, Clipboard.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,9 +43,7 @@ namespace Xamarin.Essentials
         public static void Set(string key, long value) => Set(key, value, true);
         public static void Set(string key, double value) => Set(key, value, true);
         public static void Set(string key, DateTime value) => Set(key, value, true);
-        public static bool ContainsKey(string key) { lock (gate) return Load().ContainsKey(key); }
         public static void Remove(string key) { lock (gate) { var v = Load(); v.Remove(key); Save(v); } }
-        public static void Clear() { lock (gate) Save(new Dictionary<string, JsonElement>()); }
     }
 
     public enum DisplayOrientation { Unknown, Portrait, Landscape }
@@ -66,14 +64,7 @@ namespace Xamarin.Essentials
     {
         static string text;
         public static bool HasText => !string.IsNullOrEmpty(text);
-        public static Task SetTextAsync(string value) { text = value; ClipboardContentChanged?.Invoke(null, EventArgs.Empty); return Task.CompletedTask; }
+        public static Task SetTextAsync(string value) { text = value; return Task.CompletedTask; }
         public static Task<string> GetTextAsync() => Task.FromResult(text);
-        public static event EventHandler<EventArgs> ClipboardContentChanged;
-    }
-
-    public static class MainThread
-    {
-        public static bool IsMainThread => Xamarin.Forms.Headless.MainThread == null || Environment.CurrentManagedThreadId == Xamarin.Forms.Headless.MainThread.ThreadId;
-        public static void BeginInvokeOnMainThread(Action action) => Xamarin.Forms.Device.BeginInvokeOnMainThread(action);
     }
 }

@@ -9,13 +9,11 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
         // Makes the calling thread the main thread (a SynchronizationContext that Headless.Settle() drives).
         public static void Init(params object[] platformArguments)
         {
             Headless.MainThread = new MainThreadContext();
             SynchronizationContext.SetSynchronizationContext(Headless.MainThread);
-            IsInitialized = true;
         }
     }
 

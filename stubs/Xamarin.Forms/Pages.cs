@@ -79,7 +79,6 @@ namespace Xamarin.Forms
         protected virtual void OnAppearing() { }
         protected virtual void OnDisappearing() { }
         protected virtual bool OnBackButtonPressed() => false;
-        public bool SendBackButtonPressed() => OnBackButtonPressed();
         public void SendAppearing()
         {
             if (HasAppeared) return;
@@ -97,8 +96,6 @@ namespace Xamarin.Forms
             Disappearing?.Invoke(this, EventArgs.Empty);
         }
         internal virtual Page ShownChild => null;
-        public Task DisplayAlert(string title, string message, string cancel) => Task.CompletedTask;
-        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel) => Task.FromResult(false);
         public IPlatformElementConfiguration<T, Page> On<T>() where T : IConfigPlatform => new PlatformConfig<T, Page> { Element = this };
     }
 
@@ -144,26 +141,14 @@ namespace Xamarin.Forms
     public class TabbedPage : MultiPage<Page>
     {
         public static readonly BindableProperty BarBackgroundColorProperty = P<TabbedPage>(nameof(BarBackgroundColor), typeof(Color), Color.Default);
-        public static readonly BindableProperty BarTextColorProperty = P<TabbedPage>(nameof(BarTextColor), typeof(Color), Color.Default);
-        public static readonly BindableProperty SelectedTabColorProperty = P<TabbedPage>(nameof(SelectedTabColor), typeof(Color), Color.Default);
-        public static readonly BindableProperty UnselectedTabColorProperty = P<TabbedPage>(nameof(UnselectedTabColor), typeof(Color), Color.Default);
         public Color BarBackgroundColor { get => (Color)GetValue(BarBackgroundColorProperty); set => SetValue(BarBackgroundColorProperty, value); }
-        public Color BarTextColor { get => (Color)GetValue(BarTextColorProperty); set => SetValue(BarTextColorProperty, value); }
-        public Color SelectedTabColor { get => (Color)GetValue(SelectedTabColorProperty); set => SetValue(SelectedTabColorProperty, value); }
-        public Color UnselectedTabColor { get => (Color)GetValue(UnselectedTabColorProperty); set => SetValue(UnselectedTabColorProperty, value); }
     }
 
     public class NavigationPage : Page
     {
         public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.CreateAttached("HasNavigationBar", typeof(bool), typeof(NavigationPage), true);
-        public static readonly BindableProperty HasBackButtonProperty = BindableProperty.CreateAttached("HasBackButton", typeof(bool), typeof(NavigationPage), true);
-        public static readonly BindableProperty BarBackgroundColorProperty = P<NavigationPage>(nameof(BarBackgroundColor), typeof(Color), Color.Default);
-        public static readonly BindableProperty BarTextColorProperty = P<NavigationPage>(nameof(BarTextColor), typeof(Color), Color.Default);
         public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
         public static bool GetHasNavigationBar(BindableObject page) => (bool)page.GetValue(HasNavigationBarProperty);
-        public static void SetHasBackButton(BindableObject page, bool value) => page.SetValue(HasBackButtonProperty, value);
-        public Color BarBackgroundColor { get => (Color)GetValue(BarBackgroundColorProperty); set => SetValue(BarBackgroundColorProperty, value); }
-        public Color BarTextColor { get => (Color)GetValue(BarTextColorProperty); set => SetValue(BarTextColorProperty, value); }
         internal readonly List<Page> Stack = new List<Page>();
         public NavigationPage() { }
         public NavigationPage(Page root) { Push(root); }
@@ -176,7 +161,6 @@ namespace Xamarin.Forms
             Stack.Add(page);
             AddLogical(page);
             if (HasAppeared) page.SendAppearing();
-            Pushed?.Invoke(this, EventArgs.Empty);
             return Task.CompletedTask;
         }
         internal Task<Page> Pop()
@@ -187,10 +171,8 @@ namespace Xamarin.Forms
             page.SendDisappearing();
             RemoveLogical(page);
             if (HasAppeared) CurrentPage.SendAppearing();
-            Popped?.Invoke(this, EventArgs.Empty);
             return Task.FromResult(page);
         }
-        public event EventHandler Pushed, Popped;
     }
 }
 

@@ -21,7 +21,6 @@ namespace Rg.Plugins.Popup.Contracts
         IReadOnlyList<Pages.PopupPage> PopupStack { get; }
         Task PushAsync(Pages.PopupPage page, bool animate = true);
         Task PopAsync(bool animate = true);
-        Task PopAllAsync(bool animate = true);
     }
 }
 
@@ -53,7 +52,6 @@ namespace Rg.Plugins.Popup.Services
             if (page.Parent == Application.Current) page.Parent = null;
             return Task.CompletedTask;
         }
-        public async Task PopAllAsync(bool animate = true) { while (stack.Count > 0) await PopAsync(animate); }
     }
 }
 
@@ -64,7 +62,6 @@ namespace Rg.Plugins.Popup.Extensions
     public static class NavigationExtensions
     {
         public static Task PushPopupAsync(this INavigation navigation, PopupPage page, bool animate = true) => PopupNavigation.Instance.PushAsync(page, animate);
-        public static Task PopPopupAsync(this INavigation navigation, bool animate = true) => PopupNavigation.Instance.PopAsync(animate);
     }
 }
 

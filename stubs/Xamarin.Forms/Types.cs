@@ -34,9 +34,7 @@ namespace Xamarin.Forms
         public static readonly Color Transparent = new Color(1, 1, 1, 0);
         public static readonly Color Black = new Color(0, 0, 0);
         public static readonly Color White = new Color(1, 1, 1);
-        public static readonly Color Red = new Color(1, 0, 0);
         public static readonly Color Gray = FromRgb(128, 128, 128);
-        public static readonly Color LightGray = FromRgb(211, 211, 211);
         public string ToHex() => $"#{(int)(A * 255):X2}{(int)(R * 255):X2}{(int)(G * 255):X2}{(int)(B * 255):X2}";
         public override string ToString() => ToHex();
     }
@@ -136,7 +134,7 @@ namespace Xamarin.Forms
 
     public class Easing
     {
-        public static readonly Easing Linear = new Easing(), SinIn = new Easing(), SinOut = new Easing(), SinInOut = new Easing(), CubicOut = new Easing();
+        public static readonly Easing SinIn = new Easing(), SinOut = new Easing();
     }
 
     public static class Device
@@ -145,6 +143,5 @@ namespace Xamarin.Forms
         public const string iOS = "iOS";
         public static string RuntimePlatform => Android;
         public static void BeginInvokeOnMainThread(Action action) => Headless.Post(action);
-        public static double GetNamedSize(NamedSize size, Type targetElementType) => XamlConvert.NamedSize(size);
     }
 }
