@@ -138,6 +138,13 @@ namespace Xamarin.Forms
         public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
     }
 
+    public class FlexLayout : Layout<View>
+    {
+        public FlexWrap Wrap { get; set; }
+        public FlexAlignItems AlignItems { get; set; }
+        public FlexJustify JustifyContent { get; set; }
+    }
+
     public class AbsoluteLayout : Layout<View>
     {
         public static readonly BindableProperty LayoutBoundsProperty = BindableProperty.CreateAttached("LayoutBounds", typeof(Rectangle), typeof(AbsoluteLayout), new Rectangle(0, 0, -1, -1));
@@ -407,6 +414,9 @@ namespace Xamarin.Forms
         public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
         public string FontFamily { get => (string)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
+        public TextAlignment VerticalTextAlignment { get; set; }
+        public ClearButtonVisibility ClearButtonVisibility { get; set; }
+        public Color PlaceholderColor { get; set; }
     }
 
     public class DatePicker : View
@@ -504,6 +514,7 @@ namespace Xamarin.Forms
     }
     public class LinearItemsLayout : ItemsLayout
     {
+        public static readonly LinearItemsLayout Vertical = new LinearItemsLayout();
         public double ItemSpacing { get; set; }
     }
     public class GridItemsLayout : ItemsLayout
@@ -520,6 +531,9 @@ namespace Xamarin.Forms
         public static readonly BindableProperty ItemTemplateProperty = P<ItemsView>(nameof(ItemTemplate), typeof(DataTemplate), changed: (b, o, n) => ((ItemsView)b).Regenerate());
         public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
+        // Shown (as the only child) while there are no items.
+        public static readonly BindableProperty EmptyViewProperty = P<ItemsView>(nameof(EmptyView), typeof(View), changed: (b, o, n) => ((ItemsView)b).Regenerate());
+        public View EmptyView { get => (View)GetValue(EmptyViewProperty); set => SetValue(EmptyViewProperty, value); }
         internal List<object> Items => ItemsSource?.Cast<object>().ToList() ?? new List<object>();
         public void ScrollTo(int index, int groupIndex = -1, ScrollToPosition position = ScrollToPosition.MakeVisible, bool animate = true) { }
         void SourceChanged(IEnumerable oldSource, IEnumerable newSource)
@@ -532,8 +546,9 @@ namespace Xamarin.Forms
         internal virtual IEnumerable<(object Item, DataTemplate Template)> Rows() => Items.Select(i => (i, ItemTemplate));
         internal void Regenerate()
         {
-            foreach (var c in LogicalChildren.ToList()) { c.DetachTree(); RemoveLogical(c); }
+            foreach (var c in LogicalChildren.ToList()) { if (c != EmptyView) c.DetachTree(); RemoveLogical(c); }
             foreach (var (item, template) in Rows()) AddLogical(BindableLayout.CreateItemView(item, template, this));
+            if (LogicalChildren.Count == 0) AddLogical(EmptyView);
             OnItemsChanged();
         }
         protected virtual void OnItemsChanged() { }
