@@ -109,6 +109,9 @@ namespace Xamarin.Forms
             bindings[targetProperty] = e;
             e.Apply();
         }
+        public void SetBinding(BindableProperty targetProperty, string path, BindingMode mode = BindingMode.Default, IValueConverter converter = null, string stringFormat = null)
+            => SetBinding(targetProperty, new Binding(path, mode, converter, stringFormat: stringFormat));
+        public void SetAppThemeColor(BindableProperty targetProperty, Color light, Color dark) => SetBinding(targetProperty, new AppThemeBinding { Light = light, Dark = dark });
         public void RemoveBinding(BindableProperty property) { if (bindings.Remove(property, out var e)) e.Detach(); }
         internal void AddExtra(BindingExpression e) { Extras.Add(e); e.Apply(); }
         internal void ReapplyBindings(bool relativeOnly)
@@ -167,6 +170,7 @@ namespace Xamarin.Forms
         public object Source { get; set; }
     }
 
+    [ContentProperty(nameof(Bindings))]
     public sealed class MultiBinding : BindingBase
     {
         public IList<BindingBase> Bindings { get; } = new List<BindingBase>();
@@ -235,7 +239,9 @@ namespace Xamarin.Forms
                     break;
                 case MultiBinding multi:
                     parts = multi.Bindings.Select(b => new BindingExpression(b, target, null, _ => Apply())).ToList();
-                    var vals = parts.Select(p => p.Evaluate(out _)).ToArray();
+                    bool all = true;
+                    var vals = parts.Select(p => { var v = p.Evaluate(out bool f); all &= f; return v; }).ToArray();
+                    if (!all) return;
                     value = multi.Converter != null ? multi.Converter.Convert(vals, property?.ReturnType ?? typeof(object), multi.ConverterParameter, CultureInfo.CurrentUICulture)
                           : multi.StringFormat != null ? string.Format(multi.StringFormat, vals) : null;
                     break;
