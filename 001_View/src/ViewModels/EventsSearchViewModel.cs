@@ -1,6 +1,5 @@
 using NepalSambat.View;
 using NepalSambat.ViewModels.Base;
-using NSLibrary.Service;
 using Rg.Plugins.Popup.Extensions;
 using System;
 using System.Collections.Generic;

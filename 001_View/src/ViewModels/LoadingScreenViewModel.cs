@@ -1,7 +1,6 @@
 using NepalSambat.Exceptions;
 using NepalSambat.Utilities;
 using NepalSambat.ViewModels.Base;
-using NSLibrary.Service;
 using Sentry;
 using System;
 using System.Windows.Input;
