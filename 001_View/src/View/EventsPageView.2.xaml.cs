@@ -8,17 +8,13 @@ using Xamarin.Forms.Xaml;
 
 namespace NepalSambat.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FestivalPageView : ContentPage
     {
-        EventsPageViewModel viewModel;
-        public FestivalPageView()
-        {
-            InitializeComponent();
-            NavigationPage.SetHasNavigationBar(this, false);
-            BindingContext = viewModel = new EventsPageViewModel();
-
-        }
+        StackLayout PageTitle, SearchBottomSheetLayout;
+        CollectionView CollectionView;
+        FlexLayout flexLayout;
+        BoxView Backdrop;
+        Frame SearchBottomSheet;
 
         void InitializeComponent()
         {
@@ -58,10 +54,38 @@ namespace NepalSambat.View
                 IsGrouped = true,
                 ItemsLayout = LinearItemsLayout.Vertical,
                 VerticalOptions = LayoutOptions.FillAndExpand,
-                GroupHeaderTemplate = new DataTemplate(new MonthHeaderTemplate { root = this }.LoadDataTemplate),
-                ItemTemplate = new DataTemplate(new MonthEventTemplate { root = this }.LoadDataTemplate)
+                GroupHeaderTemplate = MonthHeaderTemplate,
+                ItemTemplate = MonthEventTemplate
             };
             CollectionView.SetBinding(ItemsView.ItemsSourceProperty, "MonthEventData");
+
+            var festivalButton = new Button { HorizontalOptions = LayoutOptions.FillAndExpand };
+            festivalButton.SetBinding(Button.TextProperty, new Binding("SelectedFestival") { TargetNullValue = "Search for Festivals" });
+            festivalButton.Clicked += ShowBottomSheet;
+
+            var calendarTypePicker = new CustomPicker { ItemDisplayBinding = new Binding("DisplayName") };
+            calendarTypePicker.SetBinding(Picker.ItemsSourceProperty, "CalendarTypes");
+            calendarTypePicker.SetBinding(Picker.SelectedItemProperty, "SelectedCalendarType", BindingMode.TwoWay);
+
+            var yearPicker = new CustomPicker { ItemDisplayBinding = new Binding("DisplayValue") };
+            yearPicker.SetBinding(Picker.ItemsSourceProperty, "Years");
+            yearPicker.SetBinding(Picker.SelectedItemProperty, "SelectedYear", BindingMode.TwoWay);
+
+            var searchButton = new Button
+            {
+                Text = "Search",
+                Style = (Style)Application.Current.Resources["ButtonStyle"],
+                TextColor = (Color)Application.Current.Resources["ColorHakuPatasiWhite"],
+                BackgroundColor = (Color)Application.Current.Resources["ColorPrimaryRed"]
+            };
+            searchButton.SetBinding(Button.CommandProperty, "NavigateToSearchResultsPage");
+
+            var searchLayout = new StackLayout
+            {
+                Margin = new Thickness(16, 6),
+                Orientation = StackOrientation.Horizontal,
+                Children = { festivalButton, calendarTypePicker, yearPicker, searchButton }
+            };
 
             var contentLayout = new StackLayout
             {
@@ -71,6 +95,7 @@ namespace NepalSambat.View
             AbsoluteLayout.SetLayoutFlags(contentLayout, AbsoluteLayoutFlags.All);
             contentLayout.Children.Add(new ContentViews.NavBar());
             contentLayout.Children.Add(titleBar);
+            contentLayout.Children.Add(searchLayout);
             contentLayout.Children.Add(CollectionView);
             contentLayout.Children.Add(new ContentViews.FestivalsDisclaimer());
 
@@ -127,7 +152,7 @@ namespace NepalSambat.View
                 JustifyContent = FlexJustify.Start
             };
             flexLayout.SetBinding(BindableLayout.ItemsSourceProperty, "PopularFestivals");
-            BindableLayout.SetItemTemplate(flexLayout, new DataTemplate(new PopularFestivalTemplate { root = this }.LoadDataTemplate));
+            BindableLayout.SetItemTemplate(flexLayout, PopularFestivalTemplate);
 
             var listDivider = new BoxView
             {
@@ -154,7 +179,7 @@ namespace NepalSambat.View
                 ItemSizingStrategy = ItemSizingStrategy.MeasureAllItems,
                 ItemsLayout = LinearItemsLayout.Vertical,
                 VerticalOptions = LayoutOptions.FillAndExpand,
-                ItemTemplate = new DataTemplate(new FestivalResultTemplate { root = this }.LoadDataTemplate),
+                ItemTemplate = FestivalResultTemplate,
                 EmptyView = new ContentView
                 {
                     Content = new StackLayout
@@ -200,50 +225,6 @@ namespace NepalSambat.View
             Content = rootGrid;
         }
 
-
-        void BackdropTapped(System.Object sender, System.EventArgs e)
-        {
-            AnimateToPosition(SearchBottomSheetState.Default);
-        }
-
-        void BottomSheetDragged(System.Object sender, Xamarin.Forms.PanUpdatedEventArgs e)
-        {
-            AbsoluteLayout.SetLayoutBounds(SearchBottomSheet, new Rectangle(0, e.TotalY, 1, -1));
-            AbsoluteLayout.SetLayoutFlags(SearchBottomSheet, AbsoluteLayoutFlags.WidthProportional | AbsoluteLayoutFlags.HeightProportional);
-            var position = 0.0;
-            var id = (double)SearchBottomSheetState.Default;
-
-            position = DeviceDisplay.MainDisplayInfo.Height - 180;
-            id = DeviceDisplay.MainDisplayInfo.Height - 400;
-
-            if (e.TotalY >= 0)
-            {
-                //DRAG DOWN
-
-                if (e.TotalY >= position)//position at default
-                {
-                    //Sheet down
-                    AnimateToPosition(SearchBottomSheetState.Default);
-                }
-                else
-                {
-                    //Sheet reset 
-                    AnimateToPosition(SearchBottomSheetState.Id);
-                }
-            }
-            else
-            {
-                //DRAG UP
-                if (e.TotalY <= id)
-                {
-                    AnimateToPosition(SearchBottomSheetState.Full);
-                }
-                else
-                {
-                    AnimateToPosition(SearchBottomSheetState.Id);
-                }
-            }
-        }
 
         async void AnimateToPosition(SearchBottomSheetState state)
         {

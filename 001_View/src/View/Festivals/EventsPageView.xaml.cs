@@ -4,6 +4,9 @@ namespace NepalSambat.View
 {
     public partial class FestivalPageView : ContentPage
     {
+        private DataTemplate PopularFestivalTemplate => new DataTemplate(LoadFilteredFestivalTemplate);
+        private DataTemplate FestivalResultTemplate => new DataTemplate(LoadFestivalTemplate);
+
         private object LoadFilteredFestivalTemplate()
         {
             TapGestureRecognizer tap = new TapGestureRecognizer();

@@ -9,14 +9,8 @@ using Xamarin.Forms.Xaml;
 
 namespace NepalSambat.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FestivalPageView : ContentPage
     {
-        public FestivalPageView()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate MonthHeaderTemplate => new DataTemplate(() =>
         {
             var monthLabel = new Label

@@ -8,9 +8,10 @@ using Xamarin.Forms.Xaml;
 
 namespace NepalSambat.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FestivalPageView : ContentPage
     {
+        private DataTemplate MonthEventTemplate => new DataTemplate(CreateFestivalItemView);
+
         private ContentView CreateFestivalItemView()
         {
             // Swipe content: sunrise time, day name and moon crossover
