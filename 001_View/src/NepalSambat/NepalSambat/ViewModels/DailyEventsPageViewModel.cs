@@ -90,6 +90,7 @@ namespace NepalSambat.ViewModels
         public DailyEventsPageViewModel()
         {
             FetchMonthData(DateTime.Now);
+            ObserveNotifications();
         }
         private void ObserveNotifications()
         {
