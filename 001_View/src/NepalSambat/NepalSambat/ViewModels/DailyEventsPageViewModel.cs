@@ -1,4 +1,3 @@
-using NepalSambat.ApiService;
 using NepalSambat.Constants;
 using NepalSambat.Exceptions;
 using NepalSambat.Interface;
