@@ -3,12 +3,9 @@ using System.Threading.Tasks;
 using System;
 using System.Collections.Generic;
 using NepalSambat.ViewModels;
-using Bravirel.Xamarin.Forms.ViewModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
-using NSLibrary.Interfaces;
-using Bravirel.Core.Services;
 using Xamarin.Forms.Xaml;
 
 namespace NepalSambat.View

@@ -1,8 +1,6 @@
 using Akavache;
 using NepalSambat.ViewModels;
 using Rg.Plugins.Popup.Extensions;
-using Spiralogics.CustomView;
-using Spiralogics.Events;
 using System.Reactive;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
