@@ -109,6 +109,8 @@ namespace Xamarin.Forms
             bindings[targetProperty] = e;
             e.Apply();
         }
+        public void SetBinding(BindableProperty targetProperty, string path, BindingMode mode = BindingMode.Default, IValueConverter converter = null, string stringFormat = null)
+            => SetBinding(targetProperty, new Binding(path, mode, converter, stringFormat: stringFormat));
         public void RemoveBinding(BindableProperty property) { if (bindings.Remove(property, out var e)) e.Detach(); }
         internal void AddExtra(BindingExpression e) { Extras.Add(e); e.Apply(); }
         internal void ReapplyBindings(bool relativeOnly)

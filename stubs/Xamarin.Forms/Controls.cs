@@ -79,6 +79,7 @@ namespace Xamarin.Forms
         public static Task<bool> TranslateTo(this VisualElement view, double x, double y, uint length = 250, Easing easing = null) { view.TranslationX = x; view.TranslationY = y; return Task.FromResult(true); }
         public static Task<bool> ScaleTo(this VisualElement view, double scale, uint length = 250, Easing easing = null) { view.Scale = scale; return Task.FromResult(true); }
         public static Task<bool> RotateTo(this VisualElement view, double rotation, uint length = 250, Easing easing = null) { view.Rotation = rotation; return Task.FromResult(true); }
+        public static void SetAppThemeColor(this VisualElement view, BindableProperty property, Color light, Color dark) => view.SetBinding(property, new AppThemeBinding { Light = light, Dark = dark });
     }
 
     public class View : VisualElement
@@ -140,6 +141,13 @@ namespace Xamarin.Forms
         public static readonly BindableProperty SpacingProperty = P<StackLayout>(nameof(Spacing), typeof(double), 6.0);
         public StackOrientation Orientation { get => (StackOrientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
         public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
+    }
+
+    public class FlexLayout : Layout<View>
+    {
+        public FlexWrap Wrap { get; set; }
+        public FlexAlignItems AlignItems { get; set; }
+        public FlexJustify JustifyContent { get; set; }
     }
 
     public class AbsoluteLayout : Layout<View>
@@ -412,6 +420,9 @@ namespace Xamarin.Forms
         public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
         public string FontFamily { get => (string)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
+        public TextAlignment VerticalTextAlignment { get; set; }
+        public ClearButtonVisibility ClearButtonVisibility { get; set; }
+        public Color PlaceholderColor { get; set; }
         public event EventHandler<TextChangedEventArgs> TextChanged;
     }
     public class TextChangedEventArgs : EventArgs
@@ -523,6 +534,7 @@ namespace Xamarin.Forms
     }
     public class LinearItemsLayout : ItemsLayout
     {
+        public static readonly LinearItemsLayout Vertical = new LinearItemsLayout();
         public double ItemSpacing { get; set; }
     }
     public class GridItemsLayout : ItemsLayout
@@ -539,6 +551,9 @@ namespace Xamarin.Forms
         public static readonly BindableProperty ItemTemplateProperty = P<ItemsView>(nameof(ItemTemplate), typeof(DataTemplate), changed: (b, o, n) => ((ItemsView)b).Regenerate());
         public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
+        // Shown (as the only child) while there are no items.
+        public static readonly BindableProperty EmptyViewProperty = P<ItemsView>(nameof(EmptyView), typeof(View), changed: (b, o, n) => ((ItemsView)b).Regenerate());
+        public View EmptyView { get => (View)GetValue(EmptyViewProperty); set => SetValue(EmptyViewProperty, value); }
         internal List<object> Items => ItemsSource?.Cast<object>().ToList() ?? new List<object>();
         public event EventHandler<ScrollToRequestEventArgs> ScrollToRequested;
         public void ScrollTo(int index, int groupIndex = -1, ScrollToPosition position = ScrollToPosition.MakeVisible, bool animate = true)
@@ -553,8 +568,9 @@ namespace Xamarin.Forms
         internal virtual IEnumerable<(object Item, DataTemplate Template)> Rows() => Items.Select(i => (i, ItemTemplate));
         internal void Regenerate()
         {
-            foreach (var c in LogicalChildren.ToList()) { c.DetachTree(); RemoveLogical(c); }
+            foreach (var c in LogicalChildren.ToList()) { if (c != EmptyView) c.DetachTree(); RemoveLogical(c); }
             foreach (var (item, template) in Rows()) AddLogical(BindableLayout.CreateItemView(item, template, this));
+            if (LogicalChildren.Count == 0) AddLogical(EmptyView);
             OnItemsChanged();
         }
         protected virtual void OnItemsChanged() { }

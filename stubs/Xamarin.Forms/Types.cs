@@ -119,6 +119,10 @@ namespace Xamarin.Forms
 
     public enum OSAppTheme { Unspecified, Light, Dark }
     public enum StackOrientation { Vertical, Horizontal }
+    public enum FlexWrap { NoWrap, Wrap }
+    public enum FlexAlignItems { Stretch, Start }
+    public enum FlexJustify { Start }
+    public enum ClearButtonVisibility { Never, WhileEditing }
     public enum ScrollOrientation { Vertical, Horizontal, Both, Neither }
     public enum ScrollToPosition { MakeVisible, Start, Center, End }
     public enum TextAlignment { Start, Center, End }
