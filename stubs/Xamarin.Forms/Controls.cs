@@ -79,7 +79,6 @@ namespace Xamarin.Forms
         public static Task<bool> TranslateTo(this VisualElement view, double x, double y, uint length = 250, Easing easing = null) { view.TranslationX = x; view.TranslationY = y; return Task.FromResult(true); }
         public static Task<bool> ScaleTo(this VisualElement view, double scale, uint length = 250, Easing easing = null) { view.Scale = scale; return Task.FromResult(true); }
         public static Task<bool> RotateTo(this VisualElement view, double rotation, uint length = 250, Easing easing = null) { view.Rotation = rotation; return Task.FromResult(true); }
-        public static void SetAppThemeColor(this VisualElement view, BindableProperty property, Color light, Color dark) => view.SetBinding(property, new AppThemeBinding { Light = light, Dark = dark });
     }
 
     public class View : VisualElement
@@ -626,7 +625,14 @@ namespace Xamarin.Forms
 
     public static class BindableLayout
     {
-        public static readonly BindableProperty ItemsSourceProperty = BindableProperty.CreateAttached("ItemsSource", typeof(IEnumerable), typeof(BindableLayout), null, propertyChanged: (b, o, n) => Fill(b));
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<BindableObject, NotifyCollectionChangedEventHandler> handlers = new System.Runtime.CompilerServices.ConditionalWeakTable<BindableObject, NotifyCollectionChangedEventHandler>();
+        public static readonly BindableProperty ItemsSourceProperty = BindableProperty.CreateAttached("ItemsSource", typeof(IEnumerable), typeof(BindableLayout), null, propertyChanged: (b, o, n) =>
+        {
+            var h = handlers.GetValue(b, k => (s, e) => Fill(k));
+            if (o is INotifyCollectionChanged oc) oc.CollectionChanged -= h;
+            if (n is INotifyCollectionChanged nc) nc.CollectionChanged += h;
+            Fill(b);
+        });
         public static readonly BindableProperty ItemTemplateProperty = BindableProperty.CreateAttached("ItemTemplate", typeof(DataTemplate), typeof(BindableLayout), null, propertyChanged: (b, o, n) => Fill(b));
         public static void SetItemsSource(BindableObject b, IEnumerable v) => b.SetValue(ItemsSourceProperty, v);
         public static void SetItemTemplate(BindableObject b, DataTemplate v) => b.SetValue(ItemTemplateProperty, v);
