@@ -59,13 +59,19 @@ public class FestivalsTabTests
         AppHost.Settle();
 
         var search = Assert.IsType<EventsSearchPageView>(Headless.TopPage);
-        var cards = search.Descendants().OfType<CollectionView>().Single().ItemsSource.Cast<DayEventData>().ToList();
+        var list = search.Descendants().OfType<CollectionView>().Single();
+        var cards = list.ItemsSource.Cast<DayEventData>().ToList();
         Assert.NotEmpty(cards);
-        Assert.All(cards, c => Assert.Equal(name, c.Title));
+        Assert.All(cards, c => Assert.Contains(name, c.Title));
         Assert.All(cards, c => Assert.Equal(2027, DateTime.Today.AddDays(int.Parse(c.ElapsedDay) * (c.ElapsedDayString.EndsWith("ago") ? -1 : 1)).Year));
-        Assert.Contains(name, Headless.VisibleText(search));
+        Assert.Equal(cards.Select(c => c.FullDate), Headless.VisibleText(list).Where(t => t.Contains(" | ")));
         Headless.Tap(search.Descendants().OfType<Grid>().First(g => g.GestureRecognizers.Count > 0));
         AppHost.Settle();
         Assert.Same(Application.Current.MainPage, Headless.TopPage);
+
+        pickers[1].SelectedItem = pickers[1].ItemsSource.Cast<DropItem>().Single(y => y.Value == 2040);
+        Headless.Tap(page.Descendants().OfType<Button>().Single(b => b.Text == "Search"));
+        AppHost.Settle();
+        Assert.Contains($"{name} doesn't fall in the year 2040 AD", Headless.VisibleText(Headless.TopPage));
     }
 }
