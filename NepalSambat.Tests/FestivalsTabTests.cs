@@ -53,7 +53,7 @@ public class FestivalsTabTests
         string name = festival.Text;
         Headless.Tap(festival);
         var pickers = page.Descendants().OfType<Picker>().ToList();
-        pickers[0].SelectedIndex = 2;
+        pickers[0].SelectedItem = pickers[0].ItemsSource[2];
         pickers[1].SelectedItem = pickers[1].ItemsSource.Cast<DropItem>().Single(y => y.Value == 2027);
         Headless.Tap(page.Descendants().OfType<Button>().Single(b => b.Text == "Search"));
         AppHost.Settle();
