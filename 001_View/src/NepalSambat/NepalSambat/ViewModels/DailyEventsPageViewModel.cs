@@ -1,4 +1,3 @@
-using NepalSambat.ApiService;
 using NepalSambat.Constants;
 using NepalSambat.Exceptions;
 using NepalSambat.Interface;
@@ -90,6 +89,7 @@ namespace NepalSambat.ViewModels
         public DailyEventsPageViewModel()
         {
             FetchMonthData(DateTime.Now);
+            ObserveNotifications();
         }
         private void ObserveNotifications()
         {

@@ -1,22 +1,14 @@
 using Akavache;
 using NepalSambat.ViewModels;
 using Rg.Plugins.Popup.Extensions;
-using Spiralogics.CustomView;
-using Spiralogics.Events;
 using System.Reactive;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace NepalSambat.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FestivalPageView : ContentPage
     {
-        public FestivalPageView()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate MonthHeaderTemplate => new DataTemplate(() =>
         {
             var monthLabel = new Label
