@@ -285,7 +285,9 @@ namespace Xamarin.Forms
                 subscriptions.RemoveAll(s => !s.Subscriber.IsAlive);
                 targets = subscriptions.Where(s => s.Message == message && s.Arg == arg && s.Sender.IsInstanceOfType(sender)).ToList();
             }
-            foreach (var s in targets) if (s.Subscriber.IsAlive) s.Callback(sender, args);
+            // subscribers are the app's views and view models: they hear the message on the main thread, as on a phone
+            void Run() { foreach (var s in targets) if (s.Subscriber.IsAlive) s.Callback(sender, args); }
+            if (Headless.MainThread == null || Environment.CurrentManagedThreadId == Headless.MainThread.ThreadId) Run(); else Headless.Post(Run);
         }
         public static void Subscribe<TSender>(object subscriber, string message, Action<TSender> callback, TSender source = null) where TSender : class
             => Add(subscriber, message, typeof(TSender), null, (s, a) => { if (source == null || s == source) callback((TSender)s); });
