@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
-using NepalSambat.ApiService;
 using NepalSambat.Constants;
 using NepalSambat.Exceptions;
 using NepalSambat.Interface;
