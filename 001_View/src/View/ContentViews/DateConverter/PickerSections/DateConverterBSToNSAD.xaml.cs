@@ -1,5 +1,4 @@
 using NepalSambat.Models;
-using NepalSambat.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.StyleSheets;
 using Xamarin.Forms.Xaml;

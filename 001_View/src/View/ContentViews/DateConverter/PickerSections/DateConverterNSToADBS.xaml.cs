@@ -1,4 +1,3 @@
-using NepalSambat.Resources.FontIcons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
