@@ -633,7 +633,7 @@ namespace NepalSambat.ViewModels
                 PickerData = await compositeService.GetDropDownItems();
 
                 SelectedNSYear = PickerData.NSYears.Where(d => d.Value == SelectedDay.Year).First();
-                SelectedNSMonth = PickerData.NSMonths.Where(d => d.Value == SelectedDay.Month).First();
+                SelectedNSMonth = PickerData.NSMonths.Where(d => d.Value == (SelectedDay.IsNhala ? 13 : SelectedDay.IsAnala ? 14 : SelectedDay.Month)).First();
                 SelectedNSDay = PickerData.NSDays.Where(d => d.Value == SelectedDay.Day).First();
                 SelectedNSPaksha = PickerData.NSPakshas.Where(d => d.Value == SelectedDay.Paksha).First();
 
