@@ -542,7 +542,14 @@ namespace Xamarin.Forms
             if (newSource is INotifyCollectionChanged n) n.CollectionChanged += CollectionChanged;
             Regenerate();
         }
-        void CollectionChanged(object sender, NotifyCollectionChangedEventArgs e) => Regenerate();
+        bool regenerating;
+        // as on a phone, the item views follow the collection's changes once, on the next main-thread turn
+        void CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (regenerating) return;
+            regenerating = true;
+            Headless.Post(() => { regenerating = false; Regenerate(); });
+        }
         internal virtual IEnumerable<(object Item, DataTemplate Template)> Rows() => Items.Select(i => (i, ItemTemplate));
         internal void Regenerate()
         {

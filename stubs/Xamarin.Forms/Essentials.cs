@@ -12,7 +12,15 @@ namespace Xamarin.Essentials
     {
         static readonly object gate = new object();
         public static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Xamarin.Essentials", "preferences.json");
-        static Dictionary<string, JsonElement> Load() => File.Exists(FilePath) ? JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(FilePath)) : new Dictionary<string, JsonElement>();
+        static (string Path, Dictionary<string, JsonElement> Values) loaded;
+        // the file is read once per location; writes go to both the kept values and the file
+        static Dictionary<string, JsonElement> Load()
+        {
+            string path = FilePath;
+            if (loaded.Path != path)
+                loaded = (path, File.Exists(path) ? JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(path)) : new Dictionary<string, JsonElement>());
+            return loaded.Values;
+        }
         static void Save(Dictionary<string, JsonElement> values)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
