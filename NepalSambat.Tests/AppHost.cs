@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using NepalSambat;
 using NepalSambat.Droid;
@@ -9,6 +10,9 @@ public static class AppHost
 {
     public static App Start()
     {
+        // the apps of earlier tests are gone, as on a phone where one app runs
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         var app = MainActivity.OnCreate();
         Settle();
         return app;

@@ -75,6 +75,7 @@ namespace Xamarin.Forms
         public static void Register(BindableObject target, BindableProperty p, string key)
         {
             table.GetOrCreateValue(target)[p] = key;
+            lock (keys) keys.Add(key);
             Resolve(target, p, key);
         }
         static void Resolve(BindableObject target, BindableProperty p, string key)
@@ -87,8 +88,10 @@ namespace Xamarin.Forms
         {
             if (table.TryGetValue(target, out var map)) foreach (var kv in map.ToList()) Resolve(target, kv.Key, kv.Value);
         }
+        static readonly HashSet<string> keys = new HashSet<string>();
         public static void KeyChanged(string key)
         {
+            lock (keys) if (!keys.Contains(key)) return;
             foreach (var kv in table.ToList())
                 foreach (var m in kv.Value.Where(m => m.Value == key).ToList()) Resolve(kv.Key, m.Key, key);
         }
@@ -273,26 +276,40 @@ namespace Xamarin.Forms
 
     public static class MessagingCenter
     {
-        sealed class Subscription { public WeakReference Subscriber; public string Message; public Type Sender, Arg; public Action<object, object> Callback; }
+        sealed class Subscription { public WeakReference Subscriber; public string Message; public Type Sender, Arg; public object Source; public Delegate Strong; public System.Reflection.MethodInfo Method; }
         static readonly List<Subscription> subscriptions = new List<Subscription>();
-        static void Add(object subscriber, string message, Type sender, Type arg, Action<object, object> callback)
-        { lock (subscriptions) subscriptions.Add(new Subscription { Subscriber = new WeakReference(subscriber), Message = message, Sender = sender, Arg = arg, Callback = callback }); }
+        // as in Xamarin.Forms, a callback on the subscriber itself does not keep the subscriber alive
+        static void Add(object subscriber, string message, Type sender, Type arg, Delegate callback, object source)
+        {
+            lock (subscriptions) subscriptions.Add(new Subscription { Subscriber = new WeakReference(subscriber), Message = message, Sender = sender, Arg = arg, Source = source,
+                Strong = callback.Target == subscriber ? null : callback, Method = callback.Method });
+        }
         static void Deliver(object sender, string message, Type arg, object args)
         {
             List<Subscription> targets;
             lock (subscriptions)
             {
                 subscriptions.RemoveAll(s => !s.Subscriber.IsAlive);
-                targets = subscriptions.Where(s => s.Message == message && s.Arg == arg && s.Sender.IsInstanceOfType(sender)).ToList();
+                targets = subscriptions.Where(s => s.Message == message && s.Arg == arg && s.Sender.IsInstanceOfType(sender) && (s.Source == null || s.Source == sender)).ToList();
             }
             // subscribers are the app's views and view models: they hear the message on the main thread, as on a phone
-            void Run() { foreach (var s in targets) if (s.Subscriber.IsAlive) s.Callback(sender, args); }
+            void Run()
+            {
+                foreach (var s in targets)
+                {
+                    object subscriber = s.Subscriber.Target;
+                    if (subscriber == null) continue;
+                    object[] parameters = arg == null ? new[] { sender } : new[] { sender, args };
+                    try { if (s.Strong != null) s.Strong.DynamicInvoke(parameters); else s.Method.Invoke(subscriber, parameters); }
+                    catch (System.Reflection.TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw(e.InnerException); }
+                }
+            }
             if (Headless.MainThread == null || Environment.CurrentManagedThreadId == Headless.MainThread.ThreadId) Run(); else Headless.Post(Run);
         }
         public static void Subscribe<TSender>(object subscriber, string message, Action<TSender> callback, TSender source = null) where TSender : class
-            => Add(subscriber, message, typeof(TSender), null, (s, a) => { if (source == null || s == source) callback((TSender)s); });
+            => Add(subscriber, message, typeof(TSender), null, callback, source);
         public static void Subscribe<TSender, TArgs>(object subscriber, string message, Action<TSender, TArgs> callback, TSender source = null) where TSender : class
-            => Add(subscriber, message, typeof(TSender), typeof(TArgs), (s, a) => { if (source == null || s == source) callback((TSender)s, (TArgs)a); });
+            => Add(subscriber, message, typeof(TSender), typeof(TArgs), callback, source);
         public static void Send<TSender>(TSender sender, string message) where TSender : class => Deliver(sender, message, null, null);
         public static void Send<TSender, TArgs>(TSender sender, string message, TArgs args) where TSender : class => Deliver(sender, message, typeof(TArgs), args);
         public static void Unsubscribe<TSender>(object subscriber, string message) where TSender : class => Remove(subscriber, message, typeof(TSender), null);
