@@ -43,6 +43,7 @@ public class SettingsTabTests
             Assert.StartsWith($"{nb.Settings}\n{nb.LanguagePreferences}\nनेपालभाषा", Text<SettingPageView>());
             Assert.Equal("NotoSansDevanagariRegular", Application.Current.Resources["DefaultFontFamilyRegular"]);
             Assert.StartsWith($"{nb.Today}\n{today.DateString}\n", Text<DailyEventsPageView>());
+            Assert.StartsWith($"{nb.Festivals}\n{today.DateString}\n", Text<FestivalPageView>());
             var calendar = Text<CalenderSheetsPageView>();
             Assert.StartsWith(nb.Calendar, calendar);
             Assert.Contains(today.MonthName, calendar);
