@@ -168,4 +168,11 @@ public class DataLayerTests
         Assert.Equal(1121, rows.Count);
         Assert.Equal(DateTime.Today, (await service.FetchTodayData()).AD);
     }
+
+    [Fact]
+    public void DatabaseSandboxPageOpensOnTheBundledData()
+    {
+        var page = new NepalSambat.View.Sandbox.DatabaseSandboxPage();
+        Assert.Contains("Clear DB", Xamarin.Forms.Headless.VisibleText(page));
+    }
 }
