@@ -22,7 +22,7 @@ public class TodayTabTests
     }
 
     [Fact]
-    public void TodayIsInTheMiddleWithItsDatesAndMovingRetitles()
+    public void TodayIsInTheMiddleMovingRetitlesAndALanguageChangeReloadsOnReturn()
     {
         AppHost.Start();
         var carousel = Carousel(out var days);
@@ -34,6 +34,11 @@ public class TodayTabTests
 
         carousel.Position = 16;
         Assert.Contains($"{NSCompositeService.GetInstance().AppCaptionData.NS} {days[16].NSDateString}, {days[16].DayOfWeekName}", Headless.VisibleText(AppHost.Tab<DailyEventsPageView>()));
+
+        AppHost.ShowTab<SettingPageView>();
+        NSCompositeService.GetInstance().ShouldReloadCarousel = true;
+        AppHost.ShowTab<DailyEventsPageView>();
+        Assert.Equal(15, Carousel(out _).Position);
     }
 
     [Fact]
