@@ -11,8 +11,10 @@ public static class AppHost
     public static App Start()
     {
         // the apps of earlier tests are gone, as on a phone where one app runs
+        Application.Current = null;
         GC.Collect();
         GC.WaitForPendingFinalizers();
+        GC.Collect();
         var app = MainActivity.OnCreate();
         Settle();
         return app;
