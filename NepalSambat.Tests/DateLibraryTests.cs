@@ -9,7 +9,7 @@ namespace NepalSambat.Tests
     {
         // Kachhala Thwa 6 (a skipped tithi: type 9) of NS 1146 = BS 2082.7.14 = 31 Oct 2025
         const string Row = "1146.0111.069|2082.7.14|10/31/2025";
-        const string Meta = "7|10/31/2025 11:02:00 AM|21|10/31/2025 6:15:00 AM|10|11/1/2025 9:10:00 AM|10/31/2025 5:20:00 PM|70.5|12|30|10/31/2025 8:00:00 PM|7|10/31/2025 10:30:00 PM";
+        const string Meta = "7|10/31/2025 11:02:00 AM|21|10/31/2025 6:15:00 AM|10|11/1/2025 9:10:00 AM|10/31/2025 5:20:00 PM|10/31/2025 7:40:00 AM|12|30|10/31/2025 8:00:00 PM|7|10/31/2025 10:30:00 PM";
 
         const string Constants = @"{""Captions"": {""TODAY"": [""Today"", ""थौं"", ""आज""]},
 ""OverideDates"": [{""Year"": 2025, ""Month"": 11, ""Day"": 1, ""NSYear"": 1146, ""NSDay"": 7, ""Paksha"": 1, ""NSMonth"": 1, ""TithyType"": 8}],
@@ -36,8 +36,11 @@ namespace NepalSambat.Tests
             Assert.Equal("Kachhala", en.MonthName);
             Assert.Equal("Sashthi", en.DayName);
             Assert.Equal("Friday", en.DayOfWeekName);
-            Assert.StartsWith("Panchami till ", en.MoonCrossoverTill);
-            Assert.EndsWith("Sashthi till 09:10 next day", en.MoonCrossoverTill);
+            Assert.StartsWith("Panchami till 07:40, then Sashthi till 09:10 next day", en.MoonCrossoverTill);
+            // on a skipped Paru the tithi at sunrise is the one that ends the paksha before: Punhi before Ga, Ammai before Thwa
+            Assert.StartsWith("Punhi till 07:40, then Paru till", new NSCalendarData(Row.Replace("0111.069", "0112.019"), Meta, NSLanguage.ENGLISH).MoonCrossoverTill);
+            Assert.StartsWith("Ammai till", new NSCalendarData(Row.Replace(".069", ".019"), Meta, NSLanguage.ENGLISH).MoonCrossoverTill);
+            Assert.Matches("^७:४० .* पुन्हि,", new NSCalendarData(Row.Replace("0111.069", "0112.019"), Meta, NSLanguage.NEPAL_BHASA).MoonCrossoverTill);
             Assert.Equal("14 Kartik 2082 ", en.BSDateString);
 
             var nb = new NSCalendarData(Row, Meta, NSLanguage.NEPAL_BHASA);

@@ -31,6 +31,7 @@ public class NSApiServerTests
         Assert.Contains(days, d => d.IsAnala && d.Month == 8); // adhik Jyeshtha 2026 = Anala before Tachhala
         Assert.Contains(days, d => d.TithiType == 8);
         Assert.Contains(days, d => d.TithiType == 9);
+        Assert.All(days.Where(d => d.TithiType == 9), d => Assert.InRange(d.LastMoonCrossoverTime, d.SunriseTime, d.MoonCrossoverTime));
         Assert.Equal(rows.Count, days.Select(d => d.AD).Distinct().Count());
     }
 

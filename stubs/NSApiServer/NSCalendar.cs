@@ -15,6 +15,7 @@ namespace NSApiServer
     /// month it precedes; one that would precede Kachhala stays in the old year as Nhala (type 4) after Kaula (12).
     /// The NS year begins at Kachhala Thwa 1. A BS month begins with the sun's entry into a sign (Mesha = Baishakh):
     /// on that civil day when the sankranti falls before noon, else on the next day.
+    /// The end of the tithi before the day's own is where the day's tithi begins (on a type 9 day: the end of the tithi at sunrise).
     /// Ghati/pala: time from sunrise to the end of the day's tithi (1 ghati = 24 min, 1 pala = 24 s).
     /// </summary>
     public static class NSCalendar
@@ -35,6 +36,12 @@ namespace NSApiServer
         {
             double e = Astro.Elongation(utc), target = Tithi(utc) * 12 % 360;
             return Astro.Crossing(Astro.Elongation, target, utc.AddDays(((target - e + 360) % 360) / TithiRate), TithiRate);
+        }
+
+        static DateTime TithiStart(DateTime utc)
+        {
+            double e = Astro.Elongation(utc), target = (Tithi(utc) - 1) * 12;
+            return Astro.Crossing(Astro.Elongation, target, utc.AddDays(-(e - target) / TithiRate), TithiRate);
         }
 
         static DateTime NewMoonBefore(DateTime utc) =>
@@ -121,7 +128,7 @@ namespace NSApiServer
             double seconds = (tithiEnd - sunrise).TotalSeconds;
             string meta = string.Join("|", Sign(Astro.SiderealSun(sunrise)), Local(Astro.RiseSet(midnight, true, true)),
                 (int)(moon / Nakshatra) + 1, Local(sunrise), Sign(moon), Local(tithiEnd), Local(Astro.RiseSet(midnight, false, false)),
-                Astro.Elongation(sunrise).ToString("0.00", CultureInfo.InvariantCulture), (int)(seconds / 1440), (int)(seconds % 1440 / 24),
+                Local(TithiStart(reference)), (int)(seconds / 1440), (int)(seconds % 1440 / 24),
                 Local(nakEnd), bs.Month, Local(Astro.RiseSet(midnight, true, false)));
             return new NSCalculatedData(meta, date);
         }

@@ -96,6 +96,7 @@ namespace NSLibrary.Interface
                 MoonSign = DictionaryUtil.GetIndexValue(NSConstants.NS_ZODIAC_NAME, mi2, (int)language);
 
                 MoonsetTime = DateTime.ParseExact(meta[12], "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
+                LastMoonCrossoverTime = ParseDateData(meta[7]);
 
                 string nakshatra = meta[2];
                 NakshatraName = nakshatra;
@@ -205,7 +206,7 @@ namespace NSLibrary.Interface
                         (TithiType == 9) ?
                             string.Format("{0} {1} {2},{3} ", NSUtil.NSTimeFormat(LastMoonCrossoverTime, language),
                             NSConstants.TILL_NEPALI,
-                            DictionaryUtil.GetIndexValue(NSConstants.NS_TITHI_NAME, Day - 1, (int)language),
+                            DictionaryUtil.GetIndexValue(NSConstants.NS_TITHI_NAME, Day > 1 ? Day - 1 : Paksha == 1 ? 30 : 15, (int)language),
                             NSConstants.AFTER_THAT_NEPALI)
                         : "") +
                         string.Format("{0} {1} {2} {3}", (moonCrossoverNextDay ? NSConstants.TOMORROW_NEPALI : ""),
@@ -217,7 +218,7 @@ namespace NSLibrary.Interface
                         (TithiType == 9) ?
                             string.Format("{0} {1} {2},{3} ", NSUtil.NSTimeFormat(LastMoonCrossoverTime, language),
                             NSConstants.TILL_NEPAL_BHASA,
-                            DictionaryUtil.GetIndexValue(NSConstants.NS_TITHI_NAME, Day - 1, (int)language),
+                            DictionaryUtil.GetIndexValue(NSConstants.NS_TITHI_NAME, Day > 1 ? Day - 1 : Paksha == 1 ? 30 : 15, (int)language),
                             NSConstants.AFTER_THAT_NEPAL_BHASA)
                         : "") +
                         string.Format("{0} {1} {2} {3}", (moonCrossoverNextDay ? NSConstants.TOMORROW_NEPAL_BHASA : ""),
@@ -227,7 +228,7 @@ namespace NSLibrary.Interface
                 default:
                     MoonCrossoverTill = (
                         (TithiType == 9) ?
-                            string.Format("{0} till {1}{2}", DictionaryUtil.GetIndexValue(NSConstants.NS_TITHI_NAME, Day - 1, (int)language),
+                            string.Format("{0} till {1}{2}", DictionaryUtil.GetIndexValue(NSConstants.NS_TITHI_NAME, Day > 1 ? Day - 1 : Paksha == 1 ? 30 : 15, (int)language),
                             NSUtil.NSTimeFormat(LastMoonCrossoverTime, language),
                             ", then ")
                         : "") +
