@@ -46,6 +46,17 @@ public class DataLayerTests
         var previous = await service.FetchMonthlyNSData(days[0].AD.AddDays(-1), false);
         Assert.Equal(days[0].AD.AddDays(-1), previous.MonthDates.Last().AD);
         Assert.Equal(days.Count(d => d.Festivals.Count > 0), month.MonthEventsInfo.Length);
+        var february = await service.FetchMonthlyNSData(new DateTime(2027, 2, 21), false);
+        Assert.Contains("World Mother Language Day", february.MonthDates.Single(d => d.AD == new DateTime(2027, 2, 21)).Festivals);
+    }
+
+    [Fact]
+    public async Task ADayIsFoundByItsNSDateIncludingAnAnalaMonth()
+    {
+        var db = await NSDatabase.Instance;
+        Assert.Equal("12/11/2026", (await db.GetMinifiedData(1147, 2, 2, (int)NSCalendarType.NS, 1)).ADDate);
+        Assert.Equal("7/5/2026", (await db.GetMinifiedData(1146, 8, 5, (int)NSCalendarType.NS, 2)).ADDate);
+        Assert.Equal("5/17/2026", (await db.GetMinifiedData(1146, 14, 1, (int)NSCalendarType.NS, 1)).ADDate);
     }
 
     [Fact]

@@ -36,6 +36,10 @@ public class FestivalsTabTests
     {
         var page = OpenTab();
         var results = List(page, false);
+        // the search sheet is sized in device-independent units: the screen less 30, closed just below it
+        var sheet = page.Descendants().OfType<Frame>().Single(f => f.Descendants().Contains(results));
+        var screen = Xamarin.Essentials.DeviceDisplay.MainDisplayInfo;
+        Assert.Equal((screen.Height / screen.Density - 30, screen.Height / screen.Density), (sheet.HeightRequest, sheet.TranslationY));
         Assert.Equal(new[] { "No results match your search filter" }, Headless.VisibleText(results));
         page.Descendants().OfType<Entry>().Single().Text = "purnima";
         var shown = Headless.VisibleText(results).ToList();

@@ -1,6 +1,8 @@
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using NepalSambat.Controls;
+using NepalSambat.DB;
 using NepalSambat.Services;
 using NepalSambat.View;
 using NepalSambat.View.ContentViews;
@@ -50,6 +52,35 @@ public class SettingsTabTests
             var converter = Text<DateConverterPageView>();
             Assert.StartsWith(nb.DateConverter, converter);
             Assert.Contains(today.BSDateString, converter);
+        }
+        finally
+        {
+            service.Language = 0;
+        }
+    }
+
+    [Fact]
+    public void TryAgainAfterAFailedLanguageChangeFetchesThatLanguagesData()
+    {
+        var (page, vm) = StartAtSettings();
+        var service = NSCompositeService.GetInstance();
+        var helper = new CalculatedDateHelper();
+        helper.FillNSConstants(service.NSLanguageConstants);
+        var todayRow = Task.Run(async () =>
+        {
+            var row = await (await NSDatabase.Instance).GetSingleDate(System.DateTime.Now);
+            await NSDatabase.Database.DeleteAsync(row);
+            return row;
+        }).Result;
+        try
+        {
+            TapRow(page, vm.LanguagePreferencesCommand, "1");
+            Assert.True(vm.IsOnErrorState);
+            Task.Run(() => NSDatabase.Database.InsertAsync(todayRow)).Wait();
+            vm.OnTryAgainCommand.Execute(null);
+            AppHost.Settle();
+            Assert.False(vm.IsOnErrorState);
+            Assert.StartsWith(helper.GetCaption(NSConstants.NSLanguage.NEPAL_BHASA).Settings + "\n", Text<SettingPageView>());
         }
         finally
         {

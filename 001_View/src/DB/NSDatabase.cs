@@ -172,27 +172,27 @@ namespace NepalSambat.DB
                     {
                         var minifiedDate = $"{month}/{day}/{year}";
                         var results = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [ADDate] = ?", minifiedDate);
-                        return results[0];
+                        return results.Count > 0 ? results[0] : null;
                     }
                 case (int)NSConstants.NSCalendarType.BS:
                     {
                         var minifiedDate = $"{year}.{month}.{day}";
                         var results = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [BSDate] = ? ", minifiedDate);
-                        return results[0];
+                        return results.Count > 0 ? results[0] : null;
                     }
                 case (int)NSConstants.NSCalendarType.NS:
                     {
                         if (month == 14) //chaite
                         {
-                            var minifiedDate2 = $"{year}.{month}.{day}";
-                            var results2 = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [BSDate] = ? ", minifiedDate2);
-                            return results2[0];
+                            var minifiedDate2 = $"{year}.??3{paksha}.{day:00}?";
+                            var results2 = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [NSDate] GLOB ? ", minifiedDate2);
+                            return results2.Count > 0 ? results2[0] : null;
                         }
                         else
                         {
-                            var minifiedDate = $"{year}.{month}.{day}";
-                            var results = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [BSDate] = ? ", minifiedDate);
-                            return results[0];
+                            var minifiedDate = $"{year}.{month:00}[012]{paksha}.{day:00}?";
+                            var results = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [NSDate] GLOB ? ", minifiedDate);
+                            return results.Count > 0 ? results[0] : null;
                         }
                     }
                 default:

@@ -254,7 +254,7 @@ namespace NepalSambat.Converter
 
         {
             var countryDate = value as NSCalendarData;
-            if (countryDate.DayName == null)
+            if (countryDate?.DayName == null)
                 return " \n ";
 
             return countryDate.DayName + "\n" + countryDate.DayString;

@@ -228,20 +228,20 @@ namespace NepalSambat.View
 
         async void AnimateToPosition(SearchBottomSheetState state)
         {
-            UpdateValues(state);
+            await UpdateValues(state);
             switch (state)
             {
                 case SearchBottomSheetState.Default:
-                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
-                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height - SearchBottomSheet.Height - 180, 5, Easing.SinOut);
+                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
+                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 180, 5, Easing.SinOut);
                     break;
                 case SearchBottomSheetState.Id:
-                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height - SearchBottomSheet.Height - 400, 250, Easing.SinOut), Backdrop.FadeTo(0.5, 250));
-                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height - SearchBottomSheet.Height - 400, 5, Easing.SinOut);
+                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 400, 250, Easing.SinOut), Backdrop.FadeTo(0.5, 250));
+                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 400, 5, Easing.SinOut);
                     break;
                 case SearchBottomSheetState.Full:
-                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
-                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height - SearchBottomSheet.Height * 3.5, 5, Easing.SinOut);
+                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
+                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height * 3.5, 5, Easing.SinOut);
                     break;
             }
         }
@@ -250,18 +250,18 @@ namespace NepalSambat.View
 
         //Magic Value here based on what the contentview and navigation bar offset are
         public double FloatingOffset = 600;
-        void UpdateValues(SearchBottomSheetState state)
+        async Task UpdateValues(SearchBottomSheetState state)
         {
             switch (state)
             {
                 case SearchBottomSheetState.Default:
-                    Backdrop.FadeTo(0, 250).Wait();
+                    await Backdrop.FadeTo(0, 250);
                     break;
                 case SearchBottomSheetState.Id:
-                    Backdrop.FadeTo(0.5, 250).Wait();
+                    await Backdrop.FadeTo(0.5, 250);
                     break;
                 case SearchBottomSheetState.Full:
-                    Backdrop.FadeTo(0, 250).Wait();
+                    await Backdrop.FadeTo(0, 250);
                     break;
             }
         }

@@ -31,7 +31,7 @@ namespace NepalSambat.View
 
 		private uint duration = 200;
 		private double openY = 60;
-		private double closedY = DeviceDisplay.MainDisplayInfo.Height;
+		private double closedY = DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density;
 
 		public FestivalPageView()
 		{
@@ -40,7 +40,7 @@ namespace NepalSambat.View
 			vm = BindingContext as EventsPageViewModel;
 
 			var displayDetails = DeviceDisplay.MainDisplayInfo;
-			SearchBottomSheet.HeightRequest = displayDetails.Height - 30;
+			SearchBottomSheet.HeightRequest = displayDetails.Height / displayDetails.Density - 30;
 			SearchBottomSheet.TranslationY = closedY;
 		}
 

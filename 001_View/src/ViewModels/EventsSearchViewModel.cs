@@ -93,8 +93,14 @@ namespace NepalSambat.ViewModels {
 
         private async void SearchFestival() {
             IsBusy = true;
-            SearchResults = await compositeService.GetSearchedEvent(QueryData.Query, QueryData.CalendarType, QueryData.Year);
-            IsBusy = false;
+            try {
+                SearchResults = await compositeService.GetSearchedEvent(QueryData.Query, QueryData.CalendarType, QueryData.Year);
+            } catch (Exception) {
+                IsOnErrorState = true;
+                ErrorMessage = AppCaptionData.GenericError;
+            } finally {
+                IsBusy = false;
+            }
         }
 
         protected override void OnReload(int arg) {

@@ -45,8 +45,8 @@ namespace NepalSambat.ViewModels {
         }
 
         public LoadingScreenViewModel() {
-            FetchData();
             LanguagePreference = compositeService.Language;
+            FetchData();
         }
 
         public override ICommand OnTryAgainCommand {
@@ -89,7 +89,7 @@ namespace NepalSambat.ViewModels {
             } catch (NoInternetConnectionException e) {
                 IsOnErrorState = true;
                 LoadingMessage = e.Message;
-                TryAgainMessage = Resx.English.TryAgainMessage;
+                TryAgainMessage = languagePreference == 1 ? Resx.NepalBhasa.TryAgainMessage : languagePreference == 2 ? Resx.Nepali.TryAgainMessage : Resx.English.TryAgainMessage;
             } catch (Exception e) {
                 IsOnErrorState = true;
                 switch (languagePreference) {

@@ -1298,8 +1298,8 @@ namespace NepalSambat.Services
 },
 {
 ""CalenderType"": 1,
-""Month"": 5,
-""Day"": 8,
+""Month"": 2,
+""Day"": 21,
 ""TithiType"": 0,
 ""HolidayIndicator"": 0,
 ""FestivalDesc1"": ""World Mother Language Day"",

@@ -30,7 +30,7 @@ namespace NepalSambat.ViewModels
                 ShouldShowNSConverter = value == ActiveConverterState.NS;
 
                 Color selectedConverterTextColor = (Color)App.GetResourceValue("ColorPrimaryRed");
-                Color unSelectedConverterTextColor = Application.Current.UserAppTheme == OSAppTheme.Light || Application.Current.UserAppTheme == OSAppTheme.Unspecified ? (Color)App.GetResourceValue("ColorPrimaryGray") : (Color)App.GetResourceValue("ColorHakuPatasiWhite");
+                Color unSelectedConverterTextColor = Application.Current.RequestedTheme != OSAppTheme.Dark ? (Color)App.GetResourceValue("ColorPrimaryGray") : (Color)App.GetResourceValue("ColorHakuPatasiWhite");
 
                 ADButtonColor = value == ActiveConverterState.AD ? selectedConverterTextColor : unSelectedConverterTextColor;
                 BSButtonColor = value == ActiveConverterState.BS ? selectedConverterTextColor : unSelectedConverterTextColor;

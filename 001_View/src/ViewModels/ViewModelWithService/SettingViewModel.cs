@@ -81,6 +81,7 @@ namespace NepalSambat.ViewModels
             {
                 return new Command(() =>
                 {
+                    LanguagePreferencesCommandExecute(compositeService.Language.ToString());
                     PopulateUI();
                     TryAgainVisibility = false;
                     PoweredByVisibility = true;

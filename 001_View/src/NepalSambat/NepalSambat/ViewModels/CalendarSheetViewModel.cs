@@ -322,7 +322,7 @@ namespace NepalSambat.ViewModels
                                                                       .ToList();
                 var monthEvents = CurrentMonth.MonthEventsInfo.ToList();
                 MonthEvents = monthEvents.ToObservableCollection();
-                EventListHeight = MonthEvents.Count * 58 + (MonthEvents.Count - 1) * 4;
+                EventListHeight = MonthEvents.Count * 58 + Math.Max(MonthEvents.Count - 1, 0) * 4;
 
             }
             catch (NoInternetConnectionException ex)

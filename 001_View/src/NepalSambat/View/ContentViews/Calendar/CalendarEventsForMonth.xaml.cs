@@ -29,7 +29,7 @@ namespace NepalSambat.View.ContentViews
 
         ~CalendarEventsForMonth()
         {
-            MessagingCenter.Unsubscribe<CalendarEventsForMonth>(this, "SelectedADayInCalendar");
+            MessagingCenter.Unsubscribe<CalendarSheetViewModel, int>(this, "SelectedADayInCalendar");
         }
 
         private void SwipeView_SwipeStarted(object sender, SwipeStartedEventArgs e)

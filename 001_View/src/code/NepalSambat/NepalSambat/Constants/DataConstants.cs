@@ -1201,8 +1201,8 @@ namespace NepalSambat.Constants
 			"},\n" +
 			"{\n" +
 			"\"CalenderType\": 1,\n" +
-			"\"Month\": 5,\n" +
-			"\"Day\": 8,\n" +
+			"\"Month\": 2,\n" +
+			"\"Day\": 21,\n" +
 			"\"TithiType\": 0,\n" +
 			"\"HolidayIndicator\": 0,\n" +
 			"\"FestivalDesc1\": \"World Mother Language Day\",\n" +
