@@ -37,6 +37,7 @@ namespace NepalSambat.Tests
             Assert.Equal("Sashthi", en.DayName);
             Assert.Equal("Friday", en.DayOfWeekName);
             Assert.StartsWith("Panchami till 07:40, then Sashthi till 09:10 next day", en.MoonCrossoverTill);
+            Assert.Equal("till 09:10 next day", en.MoonCrossoverTimeTill);
             // on a skipped Paru the tithi at sunrise is the one that ends the paksha before: Punhi before Ga, Ammai before Thwa
             Assert.StartsWith("Punhi till 07:40, then Paru till", new NSCalendarData(Row.Replace("0111.069", "0112.019"), Meta, NSLanguage.ENGLISH).MoonCrossoverTill);
             Assert.StartsWith("Ammai till", new NSCalendarData(Row.Replace(".069", ".019"), Meta, NSLanguage.ENGLISH).MoonCrossoverTill);

@@ -237,7 +237,7 @@ namespace NSLibrary.Interface
                         (moonCrossoverNextDay ? "next day" : ""));
                     break;
             }
-            MoonCrossoverTimeTill = MoonCrossoverTill.Substring(0,MoonCrossoverTill.IndexOf(DayName));
+            MoonCrossoverTimeTill = language == NSConstants.NSLanguage.ENGLISH ? MoonCrossoverTill.Substring(MoonCrossoverTill.LastIndexOf(DayName, StringComparison.Ordinal) + DayName.Length).Trim() : MoonCrossoverTill.Substring(0,MoonCrossoverTill.IndexOf(DayName));
 
             bool nakshatraCrossoverNextDay = SunriseTime.Date < NakshatraCrossoverTime.Date;
             switch (language)
