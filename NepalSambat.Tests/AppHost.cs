@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using NepalSambat;
+using NepalSambat.DB;
 using NepalSambat.Droid;
 using Xamarin.Forms;
 using Xunit;
@@ -19,6 +21,14 @@ public static class AppHost
         Settle();
         return app;
     }
+
+    /// <summary>Deletes today's row from the database (so that reading today fails) and returns it, to be inserted again</summary>
+    public static MinifiedData RemoveTodaysRow() => Task.Run(async () =>
+    {
+        var row = await (await NSDatabase.Instance).GetSingleDate(DateTime.Now);
+        await NSDatabase.Database.DeleteAsync(row);
+        return row;
+    }).Result;
 
     public static void Settle() => Assert.True(Headless.Settle(), "the app did not settle");
 

@@ -26,12 +26,7 @@ public class AppStartTests
     {
         var service = NSCompositeService.GetInstance();
         service.Language = 0;
-        var todayRow = Task.Run(async () =>
-        {
-            var row = await (await NSDatabase.Instance).GetSingleDate(DateTime.Now);
-            await NSDatabase.Database.DeleteAsync(row);
-            return row;
-        }).Result;
+        var todayRow = AppHost.RemoveTodaysRow();
 
         var loading = Assert.IsType<LoadingScreenView>(AppHost.Start().MainPage);
         Assert.Equal(new[] { "Something went wrong. Please try again.", "Try Again" }, Headless.VisibleText(loading));

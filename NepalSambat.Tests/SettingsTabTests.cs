@@ -30,14 +30,19 @@ public class SettingsTabTests
         return (page, (SettingViewModel)page.BindingContext);
     }
 
+    static CaptionData NepalBhasaCaptions(NSCompositeService service)
+    {
+        var helper = new CalculatedDateHelper();
+        helper.FillNSConstants(service.NSLanguageConstants);
+        return helper.GetCaption(NSConstants.NSLanguage.NEPAL_BHASA);
+    }
+
     [Fact]
     public void ChoosingNepalBhasaTurnsTheCaptionsAndTheDatesOfEveryTabToNepalBhasa()
     {
         var (page, vm) = StartAtSettings();
         var service = NSCompositeService.GetInstance();
-        var helper = new CalculatedDateHelper();
-        helper.FillNSConstants(service.NSLanguageConstants);
-        var nb = helper.GetCaption(NSConstants.NSLanguage.NEPAL_BHASA);
+        var nb = NepalBhasaCaptions(service);
         TapRow(page, vm.LanguagePreferencesCommand, "1");
         try
         {
@@ -64,14 +69,7 @@ public class SettingsTabTests
     {
         var (page, vm) = StartAtSettings();
         var service = NSCompositeService.GetInstance();
-        var helper = new CalculatedDateHelper();
-        helper.FillNSConstants(service.NSLanguageConstants);
-        var todayRow = Task.Run(async () =>
-        {
-            var row = await (await NSDatabase.Instance).GetSingleDate(System.DateTime.Now);
-            await NSDatabase.Database.DeleteAsync(row);
-            return row;
-        }).Result;
+        var todayRow = AppHost.RemoveTodaysRow();
         try
         {
             TapRow(page, vm.LanguagePreferencesCommand, "1");
@@ -80,7 +78,7 @@ public class SettingsTabTests
             vm.OnTryAgainCommand.Execute(null);
             AppHost.Settle();
             Assert.False(vm.IsOnErrorState);
-            Assert.StartsWith(helper.GetCaption(NSConstants.NSLanguage.NEPAL_BHASA).Settings + "\n", Text<SettingPageView>());
+            Assert.StartsWith(NepalBhasaCaptions(service).Settings + "\n", Text<SettingPageView>());
         }
         finally
         {
