@@ -232,16 +232,16 @@ namespace NepalSambat.View
             switch (state)
             {
                 case SearchBottomSheetState.Default:
-                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
-                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 180, 5, Easing.SinOut);
+                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, closedY - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
+                    await SearchBottomSheet.TranslateTo(0, closedY - SearchBottomSheet.Height - 180, 5, Easing.SinOut);
                     break;
                 case SearchBottomSheetState.Id:
-                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 400, 250, Easing.SinOut), Backdrop.FadeTo(0.5, 250));
-                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 400, 5, Easing.SinOut);
+                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, closedY - SearchBottomSheet.Height - 400, 250, Easing.SinOut), Backdrop.FadeTo(0.5, 250));
+                    await SearchBottomSheet.TranslateTo(0, closedY - SearchBottomSheet.Height - 400, 5, Easing.SinOut);
                     break;
                 case SearchBottomSheetState.Full:
-                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
-                    await SearchBottomSheet.TranslateTo(0, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - SearchBottomSheet.Height * 3.5, 5, Easing.SinOut);
+                    await Task.WhenAll(SearchBottomSheet.TranslateTo(0, closedY - SearchBottomSheet.Height - 180, 250, Easing.SinOut), Backdrop.FadeTo(0, 250));
+                    await SearchBottomSheet.TranslateTo(0, closedY - SearchBottomSheet.Height * 3.5, 5, Easing.SinOut);
                     break;
             }
         }
