@@ -7,7 +7,7 @@ using NepalSambat.Droid;
 using Xamarin.Forms;
 using Xunit;
 
-/// <summary>Starts the app as the console host (002_Mobile MainActivity) starts it, and lets it settle.</summary>
+/// <summary>Starts the app as the console host (NepalSambat.Droid MainActivity) starts it, and lets it settle.</summary>
 public static class AppHost
 {
     public static App Start()

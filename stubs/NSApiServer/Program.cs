@@ -11,7 +11,7 @@ namespace NSApiServer
         {
             if (args.FirstOrDefault() == "export")
             {
-                Export.Write(args.Length > 1 ? args[1] : "001_View/src/DB", new DateTime(2026, 1, 1), new DateTime(2028, 12, 31));
+                Export.Write(args.Length > 1 ? args[1] : "NepalSambat/DB", new DateTime(2026, 1, 1), new DateTime(2028, 12, 31));
                 return;
             }
             int i = Array.IndexOf(args, "--port");
