@@ -1,3 +1,4 @@
+using NepalSambat.Constants;
 using System;
 using System.Collections.Generic;
 using SQLite;
@@ -37,7 +38,7 @@ namespace NepalSambat.DB
 
         public NSDatabase()
         {
-            string existingLocalDBVersion = Preferences.Get("LocalDBVersion", "");
+            string existingLocalDBVersion = Preferences.Get(PreferenceConstants.LocalDBVersion, "");
             string dbPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), DatabaseFilename);
             if (!(existingLocalDBVersion.Equals(CurrentLocalDBVersion)) || !(File.Exists(dbPath)))
             {
@@ -48,7 +49,7 @@ namespace NepalSambat.DB
                 using (var dest = File.Open(dbPath, FileMode.Create, FileAccess.Write))
                 {
                     source.CopyTo(dest);
-                    Preferences.Set("LocalDBVersion", CurrentLocalDBVersion);
+                    Preferences.Set(PreferenceConstants.LocalDBVersion, CurrentLocalDBVersion);
                 }
 
             }

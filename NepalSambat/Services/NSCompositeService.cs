@@ -1,3 +1,4 @@
+using NepalSambat.Constants;
 using Akavache;
 using Newtonsoft.Json;
 using NepalSambat.Exceptions;
@@ -66,11 +67,11 @@ namespace NepalSambat.Services
         {
             get
             {
-                return Preferences.Get("ShouldReloadDailyPageOnAppear", false);
+                return Preferences.Get(PreferenceConstants.ShouldReloadDailyPageOnAppear, false);
             }
             set
             {
-                Preferences.Set("ShouldReloadDailyPageOnAppear", value);
+                Preferences.Set(PreferenceConstants.ShouldReloadDailyPageOnAppear, value);
             }
         }
 
@@ -78,11 +79,11 @@ namespace NepalSambat.Services
         {
             get
             {
-                return Preferences.Get("LanguagePreference", 0);
+                return Preferences.Get(PreferenceConstants.LanguagePreferenceConst, 0);
             }
             set
             {
-                Preferences.Set("LanguagePreference", value);
+                Preferences.Set(PreferenceConstants.LanguagePreferenceConst, value);
             }
         }
 
@@ -90,11 +91,11 @@ namespace NepalSambat.Services
         {
             get
             {
-                return Preferences.Get("ThemePreference", 0) != 0 ? 1 : 0;
+                return Preferences.Get(PreferenceConstants.ThemePreferenceConst, 0) != 0 ? 1 : 0;
             }
             set
             {
-                Preferences.Set("ThemePreference", value);
+                Preferences.Set(PreferenceConstants.ThemePreferenceConst, value);
             }
         }
 
@@ -2824,7 +2825,7 @@ namespace NepalSambat.Services
         {
             CaptionData captions = await dbService.FetchCaptionData();
             AppCaptionData = captions;
-            MessagingCenter.Send<NSCompositeService, int>(this, "FetchLanguageSelectData", 0);
+            MessagingCenter.Send<NSCompositeService, int>(this, MessagingConstant.FetchLanguageSelectData, 0);
 
             return captions;
         }
@@ -2878,7 +2879,7 @@ namespace NepalSambat.Services
             var captions = c.GetCaption(language);
             AppCaptionData = captions;
 
-            MessagingCenter.Send<NSCompositeService, int>(this, "FetchLanguageSelectData", 0);
+            MessagingCenter.Send<NSCompositeService, int>(this, MessagingConstant.FetchLanguageSelectData, 0);
 
             return nSConstantsData;
         }
@@ -2996,7 +2997,7 @@ namespace NepalSambat.Services
         {
             DateTime dt = DateTime.Now;
             var key = $"{dt.Year}/{dt.Month}/{dt.Day}";
-            var todayapiPath = $"{"v2/"}{"today"}/{key}/{Language}";
+            var todayapiPath = $"{ApiConstants.ApiVersioning}{ApiConstants.TodayEndPoint}/{key}/{Language}";
 
             try
             {

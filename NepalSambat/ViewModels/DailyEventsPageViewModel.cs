@@ -93,7 +93,7 @@ namespace NepalSambat.ViewModels
         }
         private void ObserveNotifications()
         {
-            MessagingCenter.Subscribe<DailyEventsPageView>(this, "DailyEventsPageReAppeared", (sender) =>
+            MessagingCenter.Subscribe<DailyEventsPageView>(this, MessagingConstant.DailyEventsPageReAppeared, (sender) =>
             {
                 if (compositeService.ShouldReloadCarousel)
                 {

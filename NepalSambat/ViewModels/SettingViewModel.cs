@@ -1,3 +1,4 @@
+using NepalSambat.Constants;
 using NepalSambat.Exceptions;
 using NepalSambat.ViewModels.Base;
 using System;
@@ -194,7 +195,7 @@ namespace NepalSambat.ViewModels
                 await compositeService.FetchCaptionData();
                 compositeService.ShouldReloadCarousel = true;
 
-                MessagingCenter.Send(this, "FetchLanguageSelectData", 0);
+                MessagingCenter.Send(this, MessagingConstant.FetchLanguageSelectData, 0);
 
                 Utilities.DynamicResourceManager.ResetTypography();
             }

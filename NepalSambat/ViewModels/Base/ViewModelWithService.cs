@@ -1,3 +1,4 @@
+using NepalSambat.Constants;
 using NepalSambat.Services;
 using NSLibrary.Interface;
 using Spiralogics.Core.BaseClass;
@@ -26,12 +27,12 @@ namespace NepalSambat.ViewModels.Base
         public ViewModelWithService() : base()
         {
             AppCaptionData = compositeService.AppCaptionData;
-            MessagingCenter.Subscribe<SettingViewModel, int>(this, "FetchLanguageSelectData", (sender, arg) =>
+            MessagingCenter.Subscribe<SettingViewModel, int>(this, MessagingConstant.FetchLanguageSelectData, (sender, arg) =>
             {
                 OnReload(arg);
             });
 
-            MessagingCenter.Subscribe<NSCompositeService, int>(this, "FetchLanguageSelectData", (sender, arg) =>
+            MessagingCenter.Subscribe<NSCompositeService, int>(this, MessagingConstant.FetchLanguageSelectData, (sender, arg) =>
             {
                 OnReload(arg);
             });

@@ -1,3 +1,4 @@
+using NepalSambat.Constants;
 using NepalSambat.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -21,7 +22,7 @@ namespace NepalSambat.View.ContentViews
         {
             InitializeComponent();
 
-            MessagingCenter.Subscribe<CalendarSheetViewModel, int>(this, "SelectedADayInCalendar", (sender, arg) =>
+            MessagingCenter.Subscribe<CalendarSheetViewModel, int>(this, MessagingConstant.SelectedADayInCalendar, (sender, arg) =>
             {
                 EventsForMonthCollectionView.ScrollTo(arg);
             });
@@ -29,7 +30,7 @@ namespace NepalSambat.View.ContentViews
 
         ~CalendarEventsForMonth()
         {
-            MessagingCenter.Unsubscribe<CalendarSheetViewModel, int>(this, "SelectedADayInCalendar");
+            MessagingCenter.Unsubscribe<CalendarSheetViewModel, int>(this, MessagingConstant.SelectedADayInCalendar);
         }
 
         private void SwipeView_SwipeStarted(object sender, SwipeStartedEventArgs e)
