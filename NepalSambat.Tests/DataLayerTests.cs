@@ -175,7 +175,7 @@ public class DataLayerTests
     public async Task PopulateRebuildsTheDatabaseFromTheBundledJson()
     {
         Assert.True(await service.PopulateSQLiteFile());
-        var rows = await (await NSDatabase.Instance).GateDatesAsync();
+        var rows = await (await NSDatabase.Instance).GetDatesAsync();
         Assert.Equal(1121, rows.Count);
         Assert.Equal(DateTime.Today, (await service.FetchTodayData()).AD);
     }

@@ -42,10 +42,8 @@ namespace NepalSambat.DB
             string dbPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), DatabaseFilename);
             if (!(existingLocalDBVersion.Equals(CurrentLocalDBVersion)) || !(File.Exists(dbPath)))
             {
-                var assemblies = Assembly.GetExecutingAssembly();
-                var sourceStream = assemblies
-                                        .GetManifestResourceStream("NepalSambat.DB.EmbeddedDB.db3");
-                using (Stream source = sourceStream)
+                var assembly = Assembly.GetExecutingAssembly();
+                using (Stream source = assembly.GetManifestResourceStream("NepalSambat.DB.EmbeddedDB.db3"))
                 using (var dest = File.Open(dbPath, FileMode.Create, FileAccess.Write))
                 {
                     source.CopyTo(dest);
@@ -70,7 +68,7 @@ namespace NepalSambat.DB
             }
         }
 
-        public Task<List<MinifiedData>> GateDatesAsync()
+        public Task<List<MinifiedData>> GetDatesAsync()
         {
             return Database.Table<MinifiedData>().ToListAsync();
         }
@@ -119,10 +117,10 @@ namespace NepalSambat.DB
         {
             DateTime now = DateTime.Now;
 
-            var totalPossibleRange = now.AddDays(-1);
+            var rangeFromDate = now.AddDays(-1);
             var rangeToDate = now.AddDays(range);
 
-            return await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [ADDateTime] BETWEEN ? AND ? ORDER BY [ADDateTime] ASC", totalPossibleRange, rangeToDate);
+            return await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [ADDateTime] BETWEEN ? AND ? ORDER BY [ADDateTime] ASC", rangeFromDate, rangeToDate);
 
         }
 
@@ -185,9 +183,9 @@ namespace NepalSambat.DB
                     {
                         if (month == 14) //chaite
                         {
-                            var minifiedDate2 = $"{year}.??3{paksha}.{day:00}?";
-                            var results2 = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [NSDate] GLOB ? ", minifiedDate2);
-                            return results2.Count > 0 ? results2[0] : null;
+                            var minifiedDate = $"{year}.??3{paksha}.{day:00}?";
+                            var results = await Database.QueryAsync<MinifiedData>("SELECT * FROM [MinifiedData] WHERE [NSDate] GLOB ? ", minifiedDate);
+                            return results.Count > 0 ? results[0] : null;
                         }
                         else
                         {
@@ -212,12 +210,12 @@ namespace NepalSambat.DB
                 NSDatabase db = await NSDatabase.Instance;
                 await db.DeleteMinifiedDataTable();
 
-                foreach (var v in jsonDatesArray)
+                foreach (var calculatedData in jsonDatesArray)
                 {
-                    var generatedDate = v.Date;
+                    var generatedDate = calculatedData.Date;
 
                     var splitDate = generatedDate.Split('|');
-                    var splitDate_Array = splitDate[2].Split('/');
+                    var adDateParts = splitDate[2].Split('/');
 
                     var timeADDateTime = DateTime.ParseExact(splitDate[2], "M/d/yyyy", CultureInfo.InvariantCulture);
                
@@ -228,10 +226,10 @@ namespace NepalSambat.DB
                         BSDate = splitDate[1],
                         ADDate = splitDate[2],
                         ADDateTime = timeADDateTime,
-                        ADMonth = splitDate_Array[0],
-                        ADDay = splitDate_Array[1],
-                        ADYear = splitDate_Array[2],
-                        Meta = v.Meta,
+                        ADMonth = adDateParts[0],
+                        ADDay = adDateParts[1],
+                        ADYear = adDateParts[2],
+                        Meta = calculatedData.Meta,
                     });
 
                 }

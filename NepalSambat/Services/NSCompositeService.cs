@@ -45,9 +45,9 @@ namespace NepalSambat.Services
 
             NSLanguage language = (NSLanguage)instance.Language;
 
-            CalculatedDateHelper c = new CalculatedDateHelper();
-            c.FillNSConstants(instance.NSLanguageConstants);
-            instance.AppCaptionData = c.GetCaption(language);
+            CalculatedDateHelper helper = new CalculatedDateHelper();
+            helper.FillNSConstants(instance.NSLanguageConstants);
+            instance.AppCaptionData = helper.GetCaption(language);
 
             return instance;
         }
@@ -2842,9 +2842,9 @@ namespace NepalSambat.Services
 
         public async Task<NSCalendarData> FetchTodayData()
         {
-            var t = await dbService.FetchTodayData();
-            Today = t;
-            return t;
+            var todayData = await dbService.FetchTodayData();
+            Today = todayData;
+            return todayData;
         }
 
         public async Task<List<DayEventData>> GetEventList()
@@ -2874,10 +2874,9 @@ namespace NepalSambat.Services
             NSLanguageConstants = JsonConvert.SerializeObject(nSConstantsData);
             NSLanguage language = (NSLanguage)Language;
 
-            CalculatedDateHelper c = new CalculatedDateHelper();
-            c.FillNSConstants(NSLanguageConstants);
-            var captions = c.GetCaption(language);
-            AppCaptionData = captions;
+            CalculatedDateHelper helper = new CalculatedDateHelper();
+            helper.FillNSConstants(NSLanguageConstants);
+            AppCaptionData = helper.GetCaption(language);
 
             MessagingCenter.Send<NSCompositeService, int>(this, MessagingConstant.FetchLanguageSelectData, 0);
 
@@ -2888,27 +2887,27 @@ namespace NepalSambat.Services
         {
             NSLanguage lang = (NSLanguage)Language;
 
-            CalculatedDateHelper c = new CalculatedDateHelper();
-            c.FillNSConstants(NSLanguageConstants);
-            return c.GetListOfAllFestivals(lang);
+            CalculatedDateHelper helper = new CalculatedDateHelper();
+            helper.FillNSConstants(NSLanguageConstants);
+            return helper.GetListOfAllFestivals(lang);
         }
 
         public List<DropItem> GetListOfYears(NSCalendarType calendarType)
         {
             NSLanguage lang = (NSLanguage)Language;
 
-            CalculatedDateHelper c = new CalculatedDateHelper();
-            c.FillNSConstants(NSLanguageConstants);
-            return c.GetCalanderYears(lang, calendarType).ToList();
+            CalculatedDateHelper helper = new CalculatedDateHelper();
+            helper.FillNSConstants(NSLanguageConstants);
+            return helper.GetCalanderYears(lang, calendarType).ToList();
         }
 
         public List<Festival> GetPopularFestivalsName()
         {
             NSLanguage lang = (NSLanguage)Language;
 
-            CalculatedDateHelper c = new CalculatedDateHelper();
-            c.FillNSConstants(NSLanguageConstants);
-            return c.GetListOfImportantFestivals(lang);
+            CalculatedDateHelper helper = new CalculatedDateHelper();
+            helper.FillNSConstants(NSLanguageConstants);
+            return helper.GetListOfImportantFestivals(lang);
         }
 
         public async Task<bool> InvalidateCacheIfNeeded()

@@ -113,19 +113,19 @@ namespace NepalSambat.Services
 
         public async Task<NSCalendarData> ConvertDate(int year, int month, int day, int calendarType, int paksha)
         {
-            var STRtoDo = $"v2/getdate/{calendarType}/{year}/{month}/{day}/{paksha}/{Language}";
-            var builder = new UriBuilder("https://nsapi.example/"){ Path = STRtoDo };
+            var endpoint = $"v2/getdate/{calendarType}/{year}/{month}/{day}/{paksha}/{Language}";
+            var builder = new UriBuilder("https://nsapi.example/"){ Path = endpoint };
 
             NSCalendarData nsCalendarData;
             try
             {
-                nsCalendarData = await Cache.GetObject<NSCalendarData>(STRtoDo);
+                nsCalendarData = await Cache.GetObject<NSCalendarData>(endpoint);
             }
             catch
             {
                 var response = await genericRepository.GetAsync<BaseResponseModel<NSCalendarData>>(builder.ToString(), "");
                 nsCalendarData = ResponseDataHandler<NSCalendarData>.GetResponseData(response);
-                await Cache.InsertObject(STRtoDo, nsCalendarData);
+                await Cache.InsertObject(endpoint, nsCalendarData);
             }
 
             return nsCalendarData;

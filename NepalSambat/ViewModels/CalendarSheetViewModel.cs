@@ -300,8 +300,7 @@ namespace NepalSambat.ViewModels
             IsOnErrorState = false;
             try
             {
-                var result = await compositeService.FetchMonthlyNSData(dt, false);
-                CurrentMonth = result;
+                CurrentMonth = await compositeService.FetchMonthlyNSData(dt, false);
 
                 var startingDay = CurrentMonth.StartingDay;
                 var calendar = new List<NSCalendarData>();
@@ -320,8 +319,7 @@ namespace NepalSambat.ViewModels
                 setCalendarGridHeight(calendar);
                 CalendarDays = GridCollectionGenerator<NSCalendarData>.GetWrappedItems(calendar, 7, width, 2)
                                                                       .ToList();
-                var monthEvents = CurrentMonth.MonthEventsInfo.ToList();
-                MonthEvents = monthEvents.ToObservableCollection();
+                MonthEvents = CurrentMonth.MonthEventsInfo.ToList().ToObservableCollection();
                 EventListHeight = MonthEvents.Count * 58 + Math.Max(MonthEvents.Count - 1, 0) * 4;
 
             }

@@ -145,8 +145,7 @@ namespace NepalSambat.ViewModels
             try
             {
                 ResetPositionToMid();
-                var result = await compositeService.FetchDailyEventsData(dt);
-                AllDaysInMonth = result;
+                AllDaysInMonth = await compositeService.FetchDailyEventsData(dt);
                 Today = AllDaysInMonth[15];
             }
             catch (NoInternetConnectionException ex)

@@ -542,7 +542,7 @@ namespace NepalSambat.ViewModels
             }
 
 
-            int year, month, day, language = (int)ActiveConverter;
+            int year, month, day, calendarType = (int)ActiveConverter;
             int paksha = 0;
             if (ActiveConverter == ActiveConverterState.AD)
             {
@@ -570,7 +570,7 @@ namespace NepalSambat.ViewModels
 
                 IsBusy = true;
                 IsOnErrorState = false;
-                SelectedDay = await compositeService.ConvertDate(year, month, day, language, paksha);
+                SelectedDay = await compositeService.ConvertDate(year, month, day, calendarType, paksha);
 
                 IsConverterResultsVisible = true;
 

@@ -236,9 +236,8 @@ namespace NepalSambat.ViewModels {
                 IsBusy = true;
                 TryAgainVisibility = false;
                 PoweredByVisibility = true;
-                List<DropItem> allYears = compositeService.GetListOfYears(SelectedCalendarType.Type);
+                Years = compositeService.GetListOfYears(SelectedCalendarType.Type);
                 NSCalendarData today = compositeService.Today;
-                Years = allYears;
                 switch (SelectedCalendarType.Type) {
                     case NSCalendarType.AD:
                         DateTime AD = AppDateParseHelper.GetDateFromADString(today.ADString);

@@ -33,7 +33,7 @@ namespace NepalSambat.ViewModels {
             set {
                 if (value != null) {
                     _queryData = value;
-                    NoResultsString = _queryData.Query + " doesn't fall in the year " + _queryData.Year.ToString() + " " + _queryData.CalendarType.ToString();
+                    NoResultsString = _queryData.Query + " doesn't fall in the year " + _queryData.Year + " " + _queryData.CalendarType.ToString();
                     OnPropertyChanged(nameof(QueryData));
                     SearchFestival();
                 }

@@ -61,26 +61,26 @@ namespace NepalSambat.ViewModels {
             try {
                 IsBusy = true;
                 IsOnErrorState = false;
-                string temp = "";
-                string temp2 = "";
+                string languageDataMessage = "";
+                string calendarDataMessage = "";
                 switch (languagePreference) {
                     case 0:
-                        temp = Resx.English.LoadingLanguageDataMessage;
-                        temp2 = Resx.English.LoadingCalendarDataMessage;
+                        languageDataMessage = Resx.English.LoadingLanguageDataMessage;
+                        calendarDataMessage = Resx.English.LoadingCalendarDataMessage;
                         break;
                     case 1:
-                        temp = Resx.NepalBhasa.LoadingLanguageDataMessage;
-                        temp2 = Resx.NepalBhasa.LoadingCalendarDataMessage;
+                        languageDataMessage = Resx.NepalBhasa.LoadingLanguageDataMessage;
+                        calendarDataMessage = Resx.NepalBhasa.LoadingCalendarDataMessage;
                         break;
                     case 2:
-                        temp = Resx.Nepali.LoadingLanguageDataMessage;
-                        temp2 = Resx.Nepali.LoadingCalendarDataMessage;
+                        languageDataMessage = Resx.Nepali.LoadingLanguageDataMessage;
+                        calendarDataMessage = Resx.Nepali.LoadingCalendarDataMessage;
                         break;
                 }
 
-                LoadingMessage = temp;
+                LoadingMessage = languageDataMessage;
                 await compositeService.FetchCaptionData();
-                LoadingMessage = temp2;
+                LoadingMessage = calendarDataMessage;
                 await compositeService.FetchTodayData();
                 try {
                     await compositeService.StartSync();

@@ -97,7 +97,7 @@ namespace NepalSambat.ViewModels
         {
             PopulateUI();
 
-            LanguagePreferencesCommand = new Command<string>((langugaeSelectValue) => LanguagePreferencesCommandExecute(langugaeSelectValue));
+            LanguagePreferencesCommand = new Command<string>((languageSelectValue) => LanguagePreferencesCommandExecute(languageSelectValue));
 
             ThemePreferencesCommand = new Command<string>((themeSelectValue) => ThemePreferencesCommandExecute(themeSelectValue));
 
@@ -180,7 +180,7 @@ namespace NepalSambat.ViewModels
             LanguagePreference = compositeService.Language;
         }
 
-        async void LanguagePreferencesCommandExecute(string langugaeSelectValue)
+        async void LanguagePreferencesCommandExecute(string languageSelectValue)
         {
             try
             {
@@ -189,7 +189,7 @@ namespace NepalSambat.ViewModels
                 TryAgainVisibility = false;
                 PoweredByVisibility = true;
 
-                compositeService.Language = int.Parse(langugaeSelectValue);
+                compositeService.Language = int.Parse(languageSelectValue);
 
                 await compositeService.FetchTodayData();
                 await compositeService.FetchCaptionData();
