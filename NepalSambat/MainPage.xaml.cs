@@ -13,7 +13,7 @@ namespace NepalSambat
     [DesignTimeVisible(false)]
     public partial class MainPage : Xamarin.Forms.TabbedPage
     {
-        bool IsSet;
+        bool isTabBarSet;
         public MainPage()
         {
             InitializeComponent();
@@ -23,7 +23,7 @@ namespace NepalSambat
         {
             base.OnAppearing();
             
-            if (!IsSet)
+            if (!isTabBarSet)
             {
                 SetupTabBar();
             }
@@ -31,19 +31,19 @@ namespace NepalSambat
 
         private void SetupTabBar()
         {
-            IsSet = true;
+            isTabBarSet = true;
 
-            NavigationPage _tab1 = new NavigationPage(new DailyEventsPageView()) { IconImageSource = "today_tab_marked.png" };
-            NavigationPage _tab2 = new NavigationPage(new CalenderSheetsPageView()) { IconImageSource = "calendar_tab_unmarked.png" };
-            NavigationPage _tab3 = new NavigationPage(new FestivalPageView()) { IconImageSource = "festival_tab_unmarked.png" };
-            NavigationPage _tab4 = new NavigationPage(new DateConverterPageView()) { IconImageSource = "dateconverter_tab_unmarked.png" };
-            NavigationPage _tab5 = new NavigationPage(new SettingPageView()) { IconImageSource = "settings_tab_unmarked.png" };
+            NavigationPage todayTab = new NavigationPage(new DailyEventsPageView()) { IconImageSource = "today_tab_marked.png" };
+            NavigationPage calendarTab = new NavigationPage(new CalenderSheetsPageView()) { IconImageSource = "calendar_tab_unmarked.png" };
+            NavigationPage festivalTab = new NavigationPage(new FestivalPageView()) { IconImageSource = "festival_tab_unmarked.png" };
+            NavigationPage dateConverterTab = new NavigationPage(new DateConverterPageView()) { IconImageSource = "dateconverter_tab_unmarked.png" };
+            NavigationPage settingsTab = new NavigationPage(new SettingPageView()) { IconImageSource = "settings_tab_unmarked.png" };
 
-            Children.Add(_tab1);
-            Children.Add(_tab2);
-            Children.Add(_tab3);
-            Children.Add(_tab4);
-            Children.Add(_tab5);
+            Children.Add(todayTab);
+            Children.Add(calendarTab);
+            Children.Add(festivalTab);
+            Children.Add(dateConverterTab);
+            Children.Add(settingsTab);
 
             List<string> selectedImages = new List<string>() { "today_tab_marked.png", "calendar_tab_marked.png", "festival_tab_marked.png", "dateconverter_tab_marked.png", "settings_tab_marked.png" };
             List<string> unselectedImages = new List<string>() { "today_tab_unmarked.png", "calendar_tab_unmarked.png", "festival_tab_unmarked.png", "dateconverter_tab_unmarked.png", "settings_tab_unmarked.png" };

@@ -13,31 +13,21 @@ namespace NepalSambat.Converter
     public class GridAdDayConverter : IMultiValueConverter
     {
         //values[0] is the wrapper, values[1] is the calData
-        public object Convert(object[] value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            if (value[1] != null)
+            if (values[1] != null)
             {
-                var wrapper = (GridWrapper<NSCalendarData>)value[0];
-                var calDataForMonth = (MonthlyNSCalendarData)value[1];
+                var wrapper = (GridWrapper<NSCalendarData>)values[0];
+                var calDataForMonth = (MonthlyNSCalendarData)values[1];
 
                 try
                 {
                     var anaantarStartFirstPaksha = calDataForMonth.MonthDates.Where(d => d.Paksha == 1).First();
                     var anaantarStartsNextPaksha = calDataForMonth.MonthDates.Where(d => d.Paksha == 2).First();
 
-                    var stringDate1 = anaantarStartFirstPaksha.ADString;
-                    var stringDate2 = anaantarStartsNextPaksha.ADString;
-                    var stringDate3 = wrapper.Item.ADString;
-
-
-                    var start1 = AppDateParseHelper.GetDateFromADString(stringDate1);
-                    var pakshaStart = start1.Date;
-
-                    var start2 = AppDateParseHelper.GetDateFromADString(stringDate2);
-                    var pakshaStartNext = start2.Date;
-
-                    var start3 = AppDateParseHelper.GetDateFromADString(stringDate3);
-                    var currentDate = start3.Date;
+                    var pakshaStart = AppDateParseHelper.GetDateFromADString(anaantarStartFirstPaksha.ADString).Date;
+                    var pakshaStartNext = AppDateParseHelper.GetDateFromADString(anaantarStartsNextPaksha.ADString).Date;
+                    var currentDate = AppDateParseHelper.GetDateFromADString(wrapper.Item.ADString).Date;
 
                     if (currentDate.Day != 1 && pakshaStart != currentDate)
                     {
@@ -75,13 +65,13 @@ namespace NepalSambat.Converter
     {
         //values[0] is the wrapper, values[1] is the calData
 
-        public object Convert(object[] value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            if (value[1] != null)
+            if (values[1] != null)
             {
 
-                var wrapper = (GridWrapper<NSCalendarData>)value[0];
-                var calDataForMonth = (MonthlyNSCalendarData)value[1];
+                var wrapper = (GridWrapper<NSCalendarData>)values[0];
+                var calDataForMonth = (MonthlyNSCalendarData)values[1];
 
                 try
                 {
@@ -89,18 +79,9 @@ namespace NepalSambat.Converter
                     var anaantarStartFirstPaksha = calDataForMonth.MonthDates.Where(d => d.Paksha == 1).First();
                     var anaantarStartsNextPaksha = calDataForMonth.MonthDates.Where(d => d.Paksha == 2).First();
 
-                    var stringDate1 = anaantarStartFirstPaksha.ADString;
-                    var stringDate2 = anaantarStartsNextPaksha.ADString;
-                    var stringDate3 = wrapper.Item.ADString;
-
-                    var start1 = AppDateParseHelper.GetDateFromADString(stringDate1);
-                    var pakshaStart = start1.Date;
-
-                    var start2 = AppDateParseHelper.GetDateFromADString(stringDate2);
-                    var pakshaStartNext = start2.Date;
-
-                    var start3 = AppDateParseHelper.GetDateFromADString(stringDate3);
-                    var currentDate = start3.Date;
+                    var pakshaStart = AppDateParseHelper.GetDateFromADString(anaantarStartFirstPaksha.ADString).Date;
+                    var pakshaStartNext = AppDateParseHelper.GetDateFromADString(anaantarStartsNextPaksha.ADString).Date;
+                    var currentDate = AppDateParseHelper.GetDateFromADString(wrapper.Item.ADString).Date;
 
                     return wrapper.Item.BS.Day == 1 || pakshaStart == currentDate ? wrapper.Item.BSDayString + " " + wrapper.Item.BSMonthString : wrapper.Item.BSDayString;
 
@@ -168,9 +149,9 @@ namespace NepalSambat.Converter
             if (wrappedItem.ADString == null)
                 return standardEventDayColor;
 
-            var dumVar = AppDateParseHelper.GetDateFromADString(wrappedItem.ADString);
+            var itemDate = AppDateParseHelper.GetDateFromADString(wrappedItem.ADString);
 
-            if (dumVar.Date == DateTime.Now.Date)
+            if (itemDate.Date == DateTime.Now.Date)
             {
                 return colorPrimaryRed;
             }
@@ -221,9 +202,9 @@ namespace NepalSambat.Converter
             if (wrappedItem.ADString == null)
                 return displayColor;
 
-            var dumVar = AppDateParseHelper.GetDateFromADString(wrappedItem.ADString);
+            var itemDate = AppDateParseHelper.GetDateFromADString(wrappedItem.ADString);
 
-            if (dumVar.Date == DateTime.Now.Date)
+            if (itemDate.Date == DateTime.Now.Date)
             {
                 return colorHakuPatasiWhite;
             }
@@ -253,11 +234,11 @@ namespace NepalSambat.Converter
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 
         {
-            var countryDate = value as NSCalendarData;
-            if (countryDate?.DayName == null)
+            var calendarData = value as NSCalendarData;
+            if (calendarData?.DayName == null)
                 return " \n ";
 
-            return countryDate.DayName + "\n" + countryDate.DayString;
+            return calendarData.DayName + "\n" + calendarData.DayString;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();
@@ -294,32 +275,23 @@ namespace NepalSambat.Converter
     public class ThoOrGaConverter : IMultiValueConverter
     {
         //values[0] is the wrapper, values[1] is the calData
-        public object Convert(object[] value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
 
 
-            if (value[1] != null)
+            if (values[1] != null)
             {
-                var wrapper = (GridWrapper<NSCalendarData>)value[0];
-                var calDataForMonth = (MonthlyNSCalendarData)value[1];
+                var wrapper = (GridWrapper<NSCalendarData>)values[0];
+                var calDataForMonth = (MonthlyNSCalendarData)values[1];
 
                 try
                 {
                     var anaantarStartFirstPaksha = calDataForMonth.MonthDates.Where(d => d.Paksha == 1).First();
                     var anaantarStartsNextPaksha = calDataForMonth.MonthDates.Where(d => d.Paksha == 2).First();
 
-                    var stringDate1 = anaantarStartFirstPaksha.ADString;
-                    var stringDate2 = anaantarStartsNextPaksha.ADString;
-                    var stringDate3 = wrapper.Item.ADString;
-
-                    var start1 = AppDateParseHelper.GetDateFromADString(stringDate1);
-                    var pakshaStart = start1.Date;
-
-                    var start2 = AppDateParseHelper.GetDateFromADString(stringDate2);
-                    var pakshaStartNext = start2.Date;
-
-                    var start3 = AppDateParseHelper.GetDateFromADString(stringDate3);
-                    var currentDate = start3.Date;
+                    var pakshaStart = AppDateParseHelper.GetDateFromADString(anaantarStartFirstPaksha.ADString).Date;
+                    var pakshaStartNext = AppDateParseHelper.GetDateFromADString(anaantarStartsNextPaksha.ADString).Date;
+                    var currentDate = AppDateParseHelper.GetDateFromADString(wrapper.Item.ADString).Date;
 
                     return (pakshaStart == currentDate || pakshaStartNext == currentDate) ? wrapper.Item.PakshaName : "";
 

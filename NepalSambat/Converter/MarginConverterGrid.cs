@@ -40,14 +40,14 @@ namespace NepalSambat.Converter
     public class FestivalDetailsOpenOrClosedConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
-            bool? result = (bool?)(value);
+            bool? isOpen = (bool?)value;
 
-            if (result == null)
+            if (isOpen == null)
             {
                 return 0;
             }
 
-            if (result == true)
+            if (isOpen == true)
             {
                 return -80;
             }

@@ -10,9 +10,9 @@ namespace NepalSambat.Converter
 {
     public class DailyEventNSDateStringConverter : IMultiValueConverter
     {
-        public object Convert(object[] value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            return value[0] + ", " + value[1];
+            return values[0] + ", " + values[1];
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)

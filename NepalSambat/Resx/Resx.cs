@@ -10,25 +10,25 @@ namespace NepalSambat.Resx
 
     public static class English
     {
-        public static string LoadingLanguageDataMessage => LoadingText.Of(Captions.LOADINGLANGUAGEDATA, 0);
-        public static string LoadingCalendarDataMessage => LoadingText.Of(Captions.LOADINGCALENDARDATA, 0);
-        public static string ErrorMessage => LoadingText.Of(Captions.GENERICERROR, 0);
-        public static string TryAgainMessage => LoadingText.Of(Captions.TRYAGAIN, 0);
+        public static string LoadingLanguageDataMessage => LoadingText.Of(Captions.LOADINGLANGUAGEDATA, (int)NSLanguage.ENGLISH);
+        public static string LoadingCalendarDataMessage => LoadingText.Of(Captions.LOADINGCALENDARDATA, (int)NSLanguage.ENGLISH);
+        public static string ErrorMessage => LoadingText.Of(Captions.GENERICERROR, (int)NSLanguage.ENGLISH);
+        public static string TryAgainMessage => LoadingText.Of(Captions.TRYAGAIN, (int)NSLanguage.ENGLISH);
     }
 
     public static class NepalBhasa
     {
-        public static string LoadingLanguageDataMessage => LoadingText.Of(Captions.LOADINGLANGUAGEDATA, 1);
-        public static string LoadingCalendarDataMessage => LoadingText.Of(Captions.LOADINGCALENDARDATA, 1);
-        public static string ErrorMessage => LoadingText.Of(Captions.GENERICERROR, 1);
-        public static string TryAgainMessage => LoadingText.Of(Captions.TRYAGAIN, 1);
+        public static string LoadingLanguageDataMessage => LoadingText.Of(Captions.LOADINGLANGUAGEDATA, (int)NSLanguage.NEPAL_BHASA);
+        public static string LoadingCalendarDataMessage => LoadingText.Of(Captions.LOADINGCALENDARDATA, (int)NSLanguage.NEPAL_BHASA);
+        public static string ErrorMessage => LoadingText.Of(Captions.GENERICERROR, (int)NSLanguage.NEPAL_BHASA);
+        public static string TryAgainMessage => LoadingText.Of(Captions.TRYAGAIN, (int)NSLanguage.NEPAL_BHASA);
     }
 
     public static class Nepali
     {
-        public static string LoadingLanguageDataMessage => LoadingText.Of(Captions.LOADINGLANGUAGEDATA, 2);
-        public static string LoadingCalendarDataMessage => LoadingText.Of(Captions.LOADINGCALENDARDATA, 2);
-        public static string ErrorMessage => LoadingText.Of(Captions.GENERICERROR, 2);
-        public static string TryAgainMessage => LoadingText.Of(Captions.TRYAGAIN, 2);
+        public static string LoadingLanguageDataMessage => LoadingText.Of(Captions.LOADINGLANGUAGEDATA, (int)NSLanguage.NEPALI);
+        public static string LoadingCalendarDataMessage => LoadingText.Of(Captions.LOADINGCALENDARDATA, (int)NSLanguage.NEPALI);
+        public static string ErrorMessage => LoadingText.Of(Captions.GENERICERROR, (int)NSLanguage.NEPALI);
+        public static string TryAgainMessage => LoadingText.Of(Captions.TRYAGAIN, (int)NSLanguage.NEPALI);
     }
 }

@@ -114,8 +114,8 @@ namespace NepalSambat.View
 
 		void FilteredFestivalClicked(object sender, EventArgs e)
 		{
-			var cat = (sender as Label).Text;
-			vm.SelectedFestival = cat;
+			var festivalName = (sender as Label).Text;
+			vm.SelectedFestival = festivalName;
 			AnimateCloseBottomSheet();
 		}
 

@@ -40,10 +40,10 @@ namespace NepalSambat.View.CustomControls
 
         private void SetStyles()
         {
-            float tagHeightWeight = 36f;
-            HeightRequest = tagHeightWeight;
-            WidthRequest = tagHeightWeight;
-            CornerRadius = tagHeightWeight / 2;
+            float tagSize = 36f;
+            HeightRequest = tagSize;
+            WidthRequest = tagSize;
+            CornerRadius = tagSize / 2;
             HasShadow = false;
             VerticalOptions = LayoutOptions.Center;
             HorizontalOptions = LayoutOptions.Center;

@@ -33,15 +33,15 @@ namespace NepalSambat.View.Sandbox
             try
             {
                 var db = new NSDatabase();
-                var dt = await db.GetDatesInRange(80, "1/1/1994");
+                var rows = await db.GetDatesInRange(80, "1/1/1994");
                 var nsDatelist = new List<NSCalculatedData>();
 
-                foreach (MinifiedData min in dt)
+                foreach (MinifiedData row in rows)
                 {
                     nsDatelist.Add(new NSCalculatedData
                     {
-                        Date = $"{min.NSDate}|{min.BSDate}|{min.ADDate}",
-                        Meta = min.Meta
+                        Date = $"{row.NSDate}|{row.BSDate}|{row.ADDate}",
+                        Meta = row.Meta
                     });
                 }
 

@@ -80,8 +80,8 @@ namespace NepalSambat.View.ContentViews
             this.DayInfo = dayInfo;
             this.BSDayAndMonth = this.DayInfo.BSDayString + " " + this.DayInfo.BSMonthString;
             this.ADDayAndMonth = this.DayInfo.ADDateString;
-            var csService = NSCompositeService.GetInstance();
-            this.SunriseString = csService.AppCaptionData.Sunrise;
+            var compositeService = NSCompositeService.GetInstance();
+            this.SunriseString = compositeService.AppCaptionData.Sunrise;
 
             if (this.DayInfo.Festivals.Count == 0)
                 this.Festivals = "-";
