@@ -12,7 +12,7 @@ using Xunit;
 
 namespace NepalSambat.Tests
 {
-    // Calendar tab (job 3) through the running app: month grid, previous/next, tapping a day.
+    // The Calendar tab through the running app: month grid, previous/next, tapping a day.
     public class CalendarTabTests
     {
         static (CalenderSheetsPageView Page, CalendarSheetViewModel Vm) CalendarTab()

@@ -215,7 +215,7 @@ namespace Xamarin.Forms
         { this.binding = binding; this.target = target; this.property = property; this.apply = apply; }
 
         public bool DependsOnAncestors => binding is MultiBinding m ? m.Bindings.OfType<Binding>().Any(b => b.Source is RelativeBindingSource)
-            : binding is Binding b2 && b2.Source is RelativeBindingSource;
+            : binding is Binding single && single.Source is RelativeBindingSource;
 
         public void Detach()
         {

@@ -615,8 +615,7 @@ namespace Xamarin.Forms
         }
         internal static Element CreateItemView(object item, DataTemplate template, BindableObject container)
         {
-            var content = template?.CreateContent() ?? new Label { Text = item?.ToString() };
-            var view = (Element)content;
+            var view = (Element)(template?.CreateContent() ?? new Label { Text = item?.ToString() });
             view.BindingContext = item;
             return view;
         }

@@ -68,7 +68,7 @@ namespace Xamarin.Forms
         public static bool Settle(TimeSpan? timeout = null) => MainThread?.RunUntilIdle(timeout ?? TimeSpan.FromSeconds(60)) ?? true;
 
         // The page on top: the last popup, else the last modal page, else MainPage.
-        public static Page TopPage => (Page)Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault()
+        public static Page TopPage => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault()
             ?? Application.Current?.Modals.LastOrDefault() ?? Application.Current?.MainPage;
 
         // The text lines shown by a tree: visible labels (or their spans), buttons, entries and picker selections.
