@@ -1,8 +1,10 @@
 using Xamarin.Forms;
 using Thickness = Xamarin.Forms.Thickness;
 
-namespace Sample.Utils
+namespace NepalSambat.Utilities
 {
+    using View = Xamarin.Forms.View;
+
     public static class Margin
     {
         public static readonly BindableProperty HorizontalProperty =
