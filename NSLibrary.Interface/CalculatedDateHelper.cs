@@ -61,11 +61,11 @@ namespace NSLibrary.Interface
             if (split.Length != 3 || constants.OverideDates == null)
                 return date;
             DateTime ad = DateTime.ParseExact(split[2], "M/d/yyyy", CultureInfo.InvariantCulture);
-            OverrideData o = constants.OverideDates.FirstOrDefault(x => x.Year == ad.Year && x.Month == ad.Month && x.Day == ad.Day);
-            if (o == null)
+            OverrideData overrideDate = constants.OverideDates.FirstOrDefault(x => x.Year == ad.Year && x.Month == ad.Month && x.Day == ad.Day);
+            if (overrideDate == null)
                 return date;
             char monthType = split[0].Split('.')[1][2];
-            return $"{o.NSYear}.{o.NSMonth:00}{monthType}{o.Paksha}.{o.NSDay:00}{o.TithyType}|{split[1]}|{split[2]}";
+            return $"{overrideDate.NSYear}.{overrideDate.NSMonth:00}{monthType}{overrideDate.Paksha}.{overrideDate.NSDay:00}{overrideDate.TithyType}|{split[1]}|{split[2]}";
         }
 
         private static bool IsFestivalOn(FestivalsData f, NSCalendarData day)

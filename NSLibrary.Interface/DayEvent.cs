@@ -4,14 +4,14 @@ using System.Globalization;
 namespace NSLibrary.Interface {
     public class DayEvent : DayEventData {
         private readonly NSCalendarData _currentDay;
-        private readonly bool _is_Nepal_Bhasa;
+        private readonly bool _isNepalBhasaOrNepali;
         private readonly NSConstants.NSLanguage Language;
 
         public DayEvent() {
         }
         public DayEvent(NSCalendarData dayData, NSConstants.NSLanguage lang) {
             _currentDay = dayData;
-            _is_Nepal_Bhasa = lang == NSConstants.NSLanguage.NEPAL_BHASA || lang == NSConstants.NSLanguage.NEPALI;
+            _isNepalBhasaOrNepali = lang == NSConstants.NSLanguage.NEPAL_BHASA || lang == NSConstants.NSLanguage.NEPALI;
             Language = lang;
         }
 
@@ -19,18 +19,18 @@ namespace NSLibrary.Interface {
 
         public override string ElapsedDay {
             get {
-                if (!_is_Nepal_Bhasa) {
+                if (!_isNepalBhasaOrNepali) {
                     return Math.Abs((_currentDay.AD - DateTime.Today).Days).ToString();
                 }
                 return NSConstants.NSDigits(Math.Abs((_currentDay.AD - DateTime.Today).Days));
             }
         }
 
-        public override string ElapsedDayString => GetElapseDaysString(_currentDay);
+        public override string ElapsedDayString => GetElapsedDaysString(_currentDay);
 
         public override string FullDate {
             get {
-                if (!_is_Nepal_Bhasa) {
+                if (!_isNepalBhasaOrNepali) {
                     return _currentDay.BS.Day + " "
                                + ((NSConstants.NS_BS_MONTH_NAME_ENGLISH)_currentDay.BS.Month) + " | "
                                + _currentDay.AD.Day + " "
@@ -47,7 +47,7 @@ namespace NSLibrary.Interface {
 
         public override string DayOfWeek {
             get {
-                if (!_is_Nepal_Bhasa) {
+                if (!_isNepalBhasaOrNepali) {
                     return _currentDay.AD.ToString("ddd", new CultureInfo("en-US"));
                 }
                 return _currentDay.DayOfWeekName;
@@ -60,27 +60,27 @@ namespace NSLibrary.Interface {
         public override string SunriseTimeString => _currentDay.SunriseTimeString;
         public override string MoonCrossoverTill => _currentDay.MoonCrossoverTill;
 
-        private string GetElapseDaysString(NSCalendarData date) {
+        private string GetElapsedDaysString(NSCalendarData date) {
             var timeString = "";
-            var day = (date.AD - DateTime.Today).Days;
+            var daysFromToday = (date.AD - DateTime.Today).Days;
 
-            if (day == 0) {
+            if (daysFromToday == 0) {
                 timeString = Language == NSConstants.NSLanguage.NEPAL_BHASA ? NSConstants.TODAY_NEPAL_BHASA :
                                                     (Language == NSConstants.NSLanguage.NEPALI ? NSConstants.TODAY_NEPALI : "Today");
             }
-            else if (day == 1) {
+            else if (daysFromToday == 1) {
                 timeString = Language == NSConstants.NSLanguage.NEPAL_BHASA ? NSConstants.DAYS_AFTER_NEPAL_BHASA :
                                                     (Language == NSConstants.NSLanguage.NEPALI ? NSConstants.DAYS_AFTER_NEPALI : "Day later");
             }
-            else if (day > 1) {
+            else if (daysFromToday > 1) {
                 timeString = Language == NSConstants.NSLanguage.NEPAL_BHASA ? NSConstants.DAYS_AFTER_NEPAL_BHASA :
                                                     (Language == NSConstants.NSLanguage.NEPALI ? NSConstants.DAYS_AFTER_NEPALI : "Days later");
             }
-            else if (day == -1) {
+            else if (daysFromToday == -1) {
                 timeString = Language == NSConstants.NSLanguage.NEPAL_BHASA ? NSConstants.DAYS_BEFORE_NEPAL_BHASA :
                                                     (Language == NSConstants.NSLanguage.NEPALI ? NSConstants.DAYS_BEFORE_NEPALI : "Day ago");
             }
-            else if (day < -1) {
+            else if (daysFromToday < -1) {
                 timeString = Language == NSConstants.NSLanguage.NEPAL_BHASA ? NSConstants.DAYS_BEFORE_NEPAL_BHASA :
                                                     (Language == NSConstants.NSLanguage.NEPALI ? NSConstants.DAYS_BEFORE_NEPALI : "Days ago");
             }

@@ -64,12 +64,10 @@ namespace NSLibrary.Interface {
 
         public override DayEventData[] MonthEventsInfo {
             get {
-                var EventsInThisMonth = MonthDates
+                return MonthDates
                     .Where(a => a.Festivals.Count > 0)
                     .Select(x => new DayEvent(x, Language))
                     .ToArray();
-
-                return EventsInThisMonth;
             }
         }
     }

@@ -79,21 +79,17 @@ namespace NSLibrary.Interface
             string[] meta = metadata.Split('|');
             if (meta.Length == 13)
             {
-                string sunrise = meta[3];
-                SunriseTime = DateTime.ParseExact(sunrise, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
+                SunriseTime = DateTime.ParseExact(meta[3], "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
 
-                int mi = int.Parse(meta[0]);
-                string sunset = meta[6];
-                SunsetTime = DateTime.ParseExact(sunset, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
-                SunSign = DictionaryUtil.GetIndexValue(NSConstants.NS_ZODIAC_NAME, mi, (int)language);
+                int sunSignIndex = int.Parse(meta[0]);
+                SunsetTime = DateTime.ParseExact(meta[6], "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
+                SunSign = DictionaryUtil.GetIndexValue(NSConstants.NS_ZODIAC_NAME, sunSignIndex, (int)language);
 
-                string moonrise = meta[1];
-                MoonriseTime = DateTime.ParseExact(moonrise, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
+                MoonriseTime = DateTime.ParseExact(meta[1], "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
 
-                int mi2 = int.Parse(meta[4]);
-                string moonCrossoverTime = meta[5];
-                MoonCrossoverTime = DateTime.ParseExact(moonCrossoverTime, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
-                MoonSign = DictionaryUtil.GetIndexValue(NSConstants.NS_ZODIAC_NAME, mi2, (int)language);
+                int moonSignIndex = int.Parse(meta[4]);
+                MoonCrossoverTime = DateTime.ParseExact(meta[5], "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
+                MoonSign = DictionaryUtil.GetIndexValue(NSConstants.NS_ZODIAC_NAME, moonSignIndex, (int)language);
 
                 MoonsetTime = DateTime.ParseExact(meta[12], "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
                 LastMoonCrossoverTime = ParseDateData(meta[7]);
@@ -102,8 +98,7 @@ namespace NSLibrary.Interface
                 NakshatraName = nakshatra;
                 Nakshatra = Convert.ToInt32(nakshatra);
               
-                string nakshatraCrossoverTime = meta[10];
-                NakshatraCrossoverTime = DateTime.ParseExact(nakshatraCrossoverTime, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
+                NakshatraCrossoverTime = DateTime.ParseExact(meta[10], "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
 
                 AstroCalendarData = new AstroCalendarData();
                 string moonGhati = meta[8];
@@ -111,22 +106,20 @@ namespace NSLibrary.Interface
                 AstroCalendarData.Ghati = moonGhati;
                 AstroCalendarData.Pal = moonPal;
                 AstroDataString = string.Concat(moonGhati, "|", moonPal);
-                string solarMonth = meta[11];
-                SolarMonth = int.Parse(solarMonth);
+                SolarMonth = int.Parse(meta[11]);
             }
          
             string[] split = date.Split('|');
             if (split.Length == 3)
             {
-                string[] nepali = split[0].Split('.');
-                if (nepali.Length == 3)
+                string[] nsParts = split[0].Split('.');
+                if (nsParts.Length == 3)
                 {
-                    string year = nepali[0];
-                    Year = int.Parse(year);
-                    string monthT = nepali[1];
-                    string month = monthT.Substring(0, 2);
+                    Year = int.Parse(nsParts[0]);
+                    string monthPart = nsParts[1];
+                    string month = monthPart.Substring(0, 2);
                     Month = int.Parse(month);
-                    string monthType = monthT.Substring(2, 1);
+                    string monthType = monthPart.Substring(2, 1);
                     MonthString = month.TrimStart(new char[] { '0' });
                     if (language != NSConstants.NSLanguage.ENGLISH)
                     {
@@ -140,32 +133,28 @@ namespace NSLibrary.Interface
                     {
                         IsNhala = true;
                     }
-                    PakshaString = monthT.Substring(3);
+                    PakshaString = monthPart.Substring(3);
                     Paksha = int.Parse(PakshaString);
                     PakshaName = DictionaryUtil.GetIndexValue(NSConstants.NS_PAKSHA, Paksha, (int)language);
                     PakshaString = ((language == NSConstants.NSLanguage.NEPAL_BHASA || language == NSConstants.NSLanguage.NEPALI) ? NSConstants.NSDigits(Paksha) : PakshaString);
-                    string dayT = nepali[2];
-                    string day = dayT.Substring(0, 2);
+                    string dayPart = nsParts[2];
+                    string day = dayPart.Substring(0, 2);
                     DayString = day.TrimStart(new char[] { '0' });
                     if (language != NSConstants.NSLanguage.ENGLISH)
                     {
                         DayString = NSConstants.NSDigits(Convert.ToInt32(DayString));
                     }
-                    Day = int.Parse(dayT.Substring(0, 2));
-                    string tithiType = dayT.Substring(2, 1);
-                    TithiType = int.Parse(tithiType);
+                    Day = int.Parse(dayPart.Substring(0, 2));
+                    TithiType = int.Parse(dayPart.Substring(2, 1));
                 }
 
                 string[] bs = split[1].Split('.');
 			    if (bs.Length == 3)
 			    {
 				    BS = new BSCalendarData();
-                    string bsYear = bs[0];
-				    BS.Year = int.Parse(bsYear);
-                    string bsMonth = bs[1];
-				    BS.Month = int.Parse(bsMonth);
-                    string bsDay = bs[2];
-				    BS.Day = int.Parse(bsDay);
+                    BS.Year = int.Parse(bs[0]);
+                    BS.Month = int.Parse(bs[1]);
+                    BS.Day = int.Parse(bs[2]);
 			    }
 
                 AD = DateTime.ParseExact(split[2], "M/d/yyyy", CultureInfo.InvariantCulture);

@@ -144,9 +144,8 @@ namespace NSLibrary.Interface {
         public override string Cancel => GetValue(NSConstants.Captions.CANCEL);
 
         private string GetValue(NSConstants.Captions caption) {
-            if (InstanceCaptionData.TryGetValue(caption, out var CaptionValue)) {
-                var value = CaptionValue[(int)Lang];
-                return value;
+            if (InstanceCaptionData.TryGetValue(caption, out var translations)) {
+                return translations[(int)Lang];
             }
             return "";
         }

@@ -5,10 +5,10 @@ namespace NSLibrary.Interface
 {
     public static class NSUtil
     {
-        public static String NSTimeFormat(DateTime dt, NSLanguage l)
+        public static String NSTimeFormat(DateTime dt, NSLanguage language)
         {
 
-            if(l == NSLanguage.NEPAL_BHASA  || l == NSLanguage.NEPALI)  {
+            if(language == NSLanguage.NEPAL_BHASA  || language == NSLanguage.NEPALI)  {
                 return String.Format("{0}:{1}{2}",NSDigits(dt.Hour) , dt.Minute < 10 ? NSDigits(0) : "", NSDigits(dt.Minute));
             } else {
                 return dt.ToString("HH:mm");
@@ -16,19 +16,19 @@ namespace NSLibrary.Interface
             
         }
 
-        public static String NS_AD_DATE_FORMAT(DateTime dt, NSLanguage l, Boolean year = true) {
-            if (year) {
-                if (l == NSLanguage.NEPAL_BHASA || l == NSLanguage.NEPALI)
-                    return $"{NSDigits(dt.Day)} {DictionaryUtil.GetIndexValue(NSConstants.NS_AD_MONTH,dt.Month,(int)l)} {NSDigits(dt.Year)}";
+        public static String NS_AD_DATE_FORMAT(DateTime dt, NSLanguage language, Boolean includeYear = true) {
+            if (includeYear) {
+                if (language == NSLanguage.NEPAL_BHASA || language == NSLanguage.NEPALI)
+                    return $"{NSDigits(dt.Day)} {DictionaryUtil.GetIndexValue(NSConstants.NS_AD_MONTH,dt.Month,(int)language)} {NSDigits(dt.Year)}";
                 return dt.ToString("dd MMM yyyy", new System.Globalization.CultureInfo("en-US"));
             }
-            if (l == NSLanguage.NEPAL_BHASA || l == NSLanguage.NEPALI)
-                    return $"{NSDigits(dt.Day)} {DictionaryUtil.GetIndexValue(NSConstants.NS_AD_MONTH,dt.Month,(int)l)}";
+            if (language == NSLanguage.NEPAL_BHASA || language == NSLanguage.NEPALI)
+                    return $"{NSDigits(dt.Day)} {DictionaryUtil.GetIndexValue(NSConstants.NS_AD_MONTH,dt.Month,(int)language)}";
             return dt.ToString("dd MMM", new System.Globalization.CultureInfo("en-US"));
         }
 
-        public static String NS_AD_DATE_FORMAT_NUMERICAL(DateTime dt, NSLanguage l) {
-            if (l ==NSConstants.NSLanguage.NEPAL_BHASA || l == NSConstants.NSLanguage.NEPALI)
+        public static String NS_AD_DATE_FORMAT_NUMERICAL(DateTime dt, NSLanguage language) {
+            if (language ==NSConstants.NSLanguage.NEPAL_BHASA || language == NSConstants.NSLanguage.NEPALI)
                 return $"{NSDigits(dt.Year)}/{NSDigits(dt.Month)}/{NSDigits(dt.Day)}";
             return dt.ToString("M/d/yyyy", new System.Globalization.CultureInfo("en-US"));
         }
